@@ -51,6 +51,16 @@ internal static class Licensing
     };
     private static bool _pinRejected;
     private static DateTimeOffset? _expiresUtc;
+    private static Func<string>? _hardwareId;
+
+    /// <summary>
+    /// Where the current licence state was last confirmed: the licensing server's address after
+    /// an online call succeeded, otherwise the local licence file.
+    /// </summary>
+    public static string LastValidatedBy { get; private set; } = "nothing yet";
+
+    /// <summary>Keeps the machine-identity function the licence client is configured with.</summary>
+    public static void Initialize(Func<string> hardwareId) => _hardwareId = hardwareId;
 
     public static string LicenseFilePath => Path.Combine(Settings.ProgramDataPath, "license.dat");
 
@@ -120,6 +130,7 @@ internal static class Licensing
                 // Blocks on the async initializer because Refresh is synchronous and runs under a
                 // lock, where await is not allowed.
                 LicenseManager.InitializeAsync(BuildConfig()).GetAwaiter().GetResult();
+                LastValidatedBy = LicenseFilePath;
             }
             catch (Exception ex)
             {
@@ -150,7 +161,7 @@ internal static class Licensing
         // outside this process. Network failures just keep the cached state.
         if (LicenseManager.IsLicensed || LicenseManager.IsTrialActive)
         {
-            try { await LicenseManager.RevalidateAsync(); Refresh(); }
+            try { await LicenseManager.RevalidateAsync(); Refresh(); LastValidatedBy = _baseUrl; }
             catch (Exception ex) { Log.Error(ex, "Licensing: RevalidateAsync failed"); }
         }
 
@@ -335,6 +346,7 @@ internal static class Licensing
                 CheckPinnedKey(); // a relayed (re-signed) portal response must not survive the next file re-read
                 _expiresUtc = ReadExpiresUtc();
                 _lastRefreshUtc = DateTime.UtcNow;
+                LastValidatedBy = _baseUrl;
             }
             return _pinRejected
                 ? (false, "The license could not be verified (unrecognized signing key). Please contact support.")
@@ -494,5 +506,6 @@ internal static class Licensing
         ApiBaseUrl = _baseUrl,
         ApiKey = string.Empty,
         LicenseFilePath = LicenseFilePath,
+        HardwareId = _hardwareId,
     };
 }

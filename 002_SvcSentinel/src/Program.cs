@@ -1,14 +1,13 @@
 using Flurl.Http;
 using Flurl.Http.Configuration;
 using Hangfire;
-using Hangfire.Dashboard.BasicAuthorization;
 using Hangfire.Heartbeat;
 using Hangfire.MemoryStorage;
 using Microsoft.Extensions.Primitives;
 using Serilog;
 using Serilog.Sinks.Humio;
-using SOLMEVIO_Tools_LicensingClient;
-using TelteFen_Tools_Util;
+using SOLMEVIO.Tools;
+using TelteFen.Tools;
 using SvcSentinel;
 using SvcSentinel.Shared;
 

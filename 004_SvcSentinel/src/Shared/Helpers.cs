@@ -15,6 +15,22 @@ namespace SvcSentinel.Shared
         private static readonly HttpClient _launchClient = new() { Timeout = TimeSpan.FromSeconds(5) };
 
         /// <summary>
+        /// Names the service's log events are enriched with, read from the running process: the
+        /// entry assembly's name, and the hosting environment as .NET reads it (Production when
+        /// neither variable is set).
+        /// </summary>
+        internal static class SvcSettings
+        {
+            public static string ApplicationName { get; } =
+                System.Reflection.Assembly.GetEntryAssembly()?.GetName().Name ?? AppDomain.CurrentDomain.FriendlyName;
+
+            public static string Environment { get; } =
+                System.Environment.GetEnvironmentVariable("ASPNETCORE_ENVIRONMENT")
+                ?? System.Environment.GetEnvironmentVariable("DOTNET_ENVIRONMENT")
+                ?? "Production";
+        }
+
+        /// <summary>
         /// Settings missing from the section keep their current values, except the two monitored
         /// lists, which become empty when absent.
         /// </summary>
