@@ -17,13 +17,23 @@ public class Program
     static async Task Main(string[] args)
     {
 
+        // The settings the config editor writes; a missing file leaves the defaults.
+        Directory.CreateDirectory(Settings.ConfigsPath);
+        var configuration = new ConfigurationBuilder()
+        .SetBasePath(Settings.ConfigsPath)
+        .AddJsonFile("SvcSentinel.json", optional: true, reloadOnChange: true)
+        .Build();
+        await Helpers.AssignSettings(configuration.GetSection("SvcSentinel_Settings"));
+
         var builder = WebApplication.CreateBuilder(args);
+        builder.WebHost.UseUrls($"http://{Settings.Infrastructure.SvcSentinel_IP}:{Settings.Infrastructure.SvcSentinel_Port}");
 
         builder.Services.AddWindowsService();
 
         builder.Services.AddSerilog((services, lc) => lc
             .ReadFrom.Configuration(builder.Configuration)
                 .ReadFrom.Services(services)
+                .MinimumLevel.ControlledBy(Settings.LogLevelSwitch)
 .Enrich.WithProperty("ApplicationName", Helpers.SvcSettings.ApplicationName)
 .Enrich.WithProperty("Environment", Helpers.SvcSettings.Environment)
 .WriteTo.Humio(null, null, "*, instance-id=HumioSerilogTest")
@@ -59,6 +69,7 @@ public class Program
 
         // Identifies this machine.
         Licensing.Initialize(hardwareId: () => Environment.MachineName);
+        Settings.MonitoringAllowed = Licensing.MonitoringAllowed;
         var licensed = await Licensing.EnsureLicensedAsync();
         Log.Information("License: {Status} (by {By}).", Licensing.StatusText(), Licensing.LastValidatedBy);
 
@@ -104,12 +115,6 @@ public class Program
 
 
         app.Lifetime.ApplicationStarted.Register(() => JobSetUp.SetBaseSchedule());
-
-
-        var configuration = new ConfigurationBuilder()
-        .SetBasePath(Path.Combine(AppContext.BaseDirectory))
-        .AddJsonFile("appsettings.json", optional: false, reloadOnChange: true)
-        .Build();
 
         var t = ChangeToken.OnChange(() => configuration.GetReloadToken(), () =>
         {
