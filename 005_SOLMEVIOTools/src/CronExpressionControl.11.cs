@@ -11,12 +11,12 @@ public partial class CronExpressionControl : UserControl
     /// Converts a UI list index to the day-of-week number used by the current CRON format.
     /// Hangfire uses 0-6 (Sunday-Saturday), Quartz uses 1-7.
     /// </summary>
-    private int ToDisplayValue(int index) => cronExpression.Format == CronExpressionFormat.Hangfire ? index : index + 1;
+    private int ToDisplayValue(int index) => cronExpression.Format == CronExpressionFormat.Hangfire5 ? index : index + 1;
 
     /// <summary>
     /// Converts a day-of-week number of the current CRON format to a UI list index.
     /// </summary>
-    private int ToInternalValue(int value) => cronExpression.Format == CronExpressionFormat.Hangfire ? value : value - 1;
+    private int ToInternalValue(int value) => cronExpression.Format == CronExpressionFormat.Hangfire5 ? value : value - 1;
 
     /// <summary>
     /// Maps a weekday name or three-letter abbreviation, in any letter case, to a Sunday-first list

@@ -676,7 +676,7 @@ namespace SOLMEVIO.Tools
 		private void ParseSecond()
 		{
 			// Cron5 格式不支持秒
-			if (this.cronExpression.Format == CronExpressionFormat.Cron5)
+			if (this.cronExpression.Format == CronExpressionFormat.Hangfire5)
 				return;
 			
 			// Like the Cron5 case, a blank value keeps the second controls as they were. ParseYear

@@ -1,6 +1,4 @@
-using SOLMEVIO.Tools.Utils;
 
-using SOLMEVIO.Tools.Styles;
 
 namespace SOLMEVIO.Tools
 {
@@ -58,6 +56,9 @@ namespace SOLMEVIO.Tools
             public static int DescriptionTextBoxY { get => LayoutValue392; set => LayoutValue392 = value; }
             public static int DescriptionTextBoxWidth { get => LayoutValue393; set => LayoutValue393 = value; }
             public static int DescriptionTextBoxHeight { get => LayoutValue394; set => LayoutValue394 = value; }
+
+            public static int TabControlWidth { get => LayoutValue395; set => LayoutValue395 = value; }
+            public static int TabControlHeight { get => LayoutValue396; set => LayoutValue396 = value; }
         }
     }
 }

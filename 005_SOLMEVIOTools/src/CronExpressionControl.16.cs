@@ -453,6 +453,8 @@ namespace SOLMEVIO.Tools
             private static int LayoutValue392 = 519;
             private static int LayoutValue393 = 645;
             private static int LayoutValue394 = 57;
+            private static int LayoutValue395 = 758;
+            private static int LayoutValue396 = 380;
         }
     }
 }

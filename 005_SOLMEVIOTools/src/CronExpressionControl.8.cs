@@ -520,7 +520,7 @@ namespace SOLMEVIO.Tools
                     cronExpression.Format = value;
                     UpdateTabs();
                     SyncExpressionFromControls();
-                    expressionChangedHandler?.Invoke(this, EventArgs.Empty);
+                    ExpressionChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
         }

@@ -16,7 +16,36 @@ namespace SOLMEVIO.Tools
         /// </summary>
         private bool showExpression = true;
 
+        private System.ComponentModel.IContainer components = null;
+        private CronExpression cronExpression;
+        private ICronTranslator translator;
+
+        /// <summary>
+        /// Set while the controls are being loaded from the expression, so their change handlers do
+        /// not rebuild it.
+        /// </summary>
+        private bool isLoading;
+
+        /// <summary>
+        /// Backs ShowFormatSelector.
+        /// </summary>
+        private bool isSyncing;
+
+        /// <summary>
+        /// Backs ShowTranslatorSelector.
+        /// </summary>
+        private bool isFormatting;
+
         #endregion Private Fields
+
+        #region Events
+
+        /// <summary>
+        /// Raised when the expression changes, from the tabs, a parse or the format selector.
+        /// </summary>
+        public event EventHandler ExpressionChanged;
+
+        #endregion Events
 
         #region Constructor
 
@@ -291,7 +320,7 @@ namespace SOLMEVIO.Tools
                 // format when the fields are rebuilt.
                 UpdateTabs();
                 SyncExpressionFromControls();
-                expressionChangedHandler?.Invoke(this, EventArgs.Empty);
+                ExpressionChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -484,7 +513,7 @@ namespace SOLMEVIO.Tools
                 }
 
                 // Raise the ExpressionChanged event
-                expressionChanged?.Invoke(this, EventArgs.Empty);
+                ExpressionChanged?.Invoke(this, EventArgs.Empty);
             }
             finally
             {

@@ -672,5 +672,306 @@ namespace SOLMEVIO.Tools
                 if (secondsRangeEndNumeric != null) secondsRangeEndNumeric.Location = new System.Drawing.Point(secondsRangeEndNumeric.Location.X, value);
             }
         }
+
+        #region Tab control and Minutes, Hours and Day row heights
+
+        /// <summary>
+        /// Gets or sets the width of the tab control that holds the field tabs.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Width of the tab control that holds the field tabs.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int TabControlWidth { get => LayoutSettings.TabControlWidth; set { LayoutSettings.TabControlWidth = value; SetWidth(mainTabControl, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the tab control that holds the field tabs.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the tab control that holds the field tabs.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int TabControlHeight { get => LayoutSettings.TabControlHeight; set { LayoutSettings.TabControlHeight = value; SetHeight(mainTabControl, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the every radio on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the every radio on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesEveryRadioHeight { get => LayoutSettings.MinutesEveryRadioHeight; set { LayoutSettings.MinutesEveryRadioHeight = value; SetHeight(minutesEveryRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval radio on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval radio on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesIntervalRadioHeight { get => LayoutSettings.MinutesIntervalRadioHeight; set { LayoutSettings.MinutesIntervalRadioHeight = value; SetHeight(minutesIntervalRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval numeric on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval numeric on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesIntervalNumericHeight { get => LayoutSettings.MinutesIntervalNumericHeight; set { LayoutSettings.MinutesIntervalNumericHeight = value; SetHeight(minutesIntervalNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval label on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval label on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesIntervalLabelHeight { get => LayoutSettings.MinutesIntervalLabelHeight; set { LayoutSettings.MinutesIntervalLabelHeight = value; PositionTabOneLabel("lblMinuteInterval", null, null, null, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval start numeric on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval start numeric on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesIntervalStartNumericHeight { get => LayoutSettings.MinutesIntervalStartNumericHeight; set { LayoutSettings.MinutesIntervalStartNumericHeight = value; SetHeight(minutesIntervalStartNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the specific radio on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the specific radio on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesSpecificRadioHeight { get => LayoutSettings.MinutesSpecificRadioHeight; set { LayoutSettings.MinutesSpecificRadioHeight = value; SetHeight(minutesSpecificRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range radio on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range radio on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesRangeRadioHeight { get => LayoutSettings.MinutesRangeRadioHeight; set { LayoutSettings.MinutesRangeRadioHeight = value; SetHeight(minutesRangeRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range label on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range label on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesRangeLabelHeight { get => LayoutSettings.MinutesRangeLabelHeight; set { LayoutSettings.MinutesRangeLabelHeight = value; PositionTabOneLabel("lblMinuteRangeAnd", null, null, null, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range start numeric on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range start numeric on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesRangeStartNumericHeight { get => LayoutSettings.MinutesRangeStartNumericHeight; set { LayoutSettings.MinutesRangeStartNumericHeight = value; SetHeight(minutesRangeStartNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range end numeric on the Minutes tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range end numeric on the Minutes tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int MinutesRangeEndNumericHeight { get => LayoutSettings.MinutesRangeEndNumericHeight; set { LayoutSettings.MinutesRangeEndNumericHeight = value; SetHeight(minutesRangeEndNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the every radio on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the every radio on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursEveryRadioHeight { get => LayoutSettings.HoursEveryRadioHeight; set { LayoutSettings.HoursEveryRadioHeight = value; SetHeight(hoursEveryRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval radio on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval radio on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursIntervalRadioHeight { get => LayoutSettings.HoursIntervalRadioHeight; set { LayoutSettings.HoursIntervalRadioHeight = value; SetHeight(hoursIntervalRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval numeric on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval numeric on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursIntervalNumericHeight { get => LayoutSettings.HoursIntervalNumericHeight; set { LayoutSettings.HoursIntervalNumericHeight = value; SetHeight(hoursIntervalNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval label on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval label on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursIntervalLabelHeight { get => LayoutSettings.HoursIntervalLabelHeight; set { LayoutSettings.HoursIntervalLabelHeight = value; PositionTabTwoLabel("lblHourInterval", null, null, null, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval start numeric on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval start numeric on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursIntervalStartNumericHeight { get => LayoutSettings.HoursIntervalStartNumericHeight; set { LayoutSettings.HoursIntervalStartNumericHeight = value; SetHeight(hoursIntervalStartNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval start 12-hour label on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval start 12-hour label on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursIntervalStart12HourLabelHeight { get => LayoutSettings.HoursIntervalStart12HourLabelHeight; set { LayoutSettings.HoursIntervalStart12HourLabelHeight = value; SetHeight(hoursIntervalStart12HourLabel, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the specific radio on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the specific radio on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursSpecificRadioHeight { get => LayoutSettings.HoursSpecificRadioHeight; set { LayoutSettings.HoursSpecificRadioHeight = value; SetHeight(hoursSpecificRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range radio on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range radio on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursRangeRadioHeight { get => LayoutSettings.HoursRangeRadioHeight; set { LayoutSettings.HoursRangeRadioHeight = value; SetHeight(hoursRangeRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range label on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range label on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursRangeLabelHeight { get => LayoutSettings.HoursRangeLabelHeight; set { LayoutSettings.HoursRangeLabelHeight = value; PositionTabTwoLabel("lblHourRangeAnd", null, null, null, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range start numeric on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range start numeric on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursRangeStartNumericHeight { get => LayoutSettings.HoursRangeStartNumericHeight; set { LayoutSettings.HoursRangeStartNumericHeight = value; SetHeight(hoursRangeStartNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range end numeric on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range end numeric on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursRangeEndNumericHeight { get => LayoutSettings.HoursRangeEndNumericHeight; set { LayoutSettings.HoursRangeEndNumericHeight = value; SetHeight(hoursRangeEndNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range start 12-hour label on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range start 12-hour label on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursRangeStart12HourLabelHeight { get => LayoutSettings.HoursRangeStart12HourLabelHeight; set { LayoutSettings.HoursRangeStart12HourLabelHeight = value; SetHeight(hoursRangeStart12HourLabel, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the range end 12-hour label on the Hours tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the range end 12-hour label on the Hours tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int HoursRangeEnd12HourLabelHeight { get => LayoutSettings.HoursRangeEnd12HourLabelHeight; set { LayoutSettings.HoursRangeEnd12HourLabelHeight = value; SetHeight(hoursRangeEnd12HourLabel, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the every day radio on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the every day radio on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayEveryDayRadioHeight { get => LayoutSettings.DayEveryDayRadioHeight; set { LayoutSettings.DayEveryDayRadioHeight = value; SetHeight(dayEveryDayRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of week radio on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of week radio on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfWeekRadioHeight { get => LayoutSettings.DayIntervalDayOfWeekRadioHeight; set { LayoutSettings.DayIntervalDayOfWeekRadioHeight = value; SetHeight(dayIntervalDayOfWeekRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of week numeric on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of week numeric on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfWeekNumericHeight { get => LayoutSettings.DayIntervalDayOfWeekNumericHeight; set { LayoutSettings.DayIntervalDayOfWeekNumericHeight = value; SetHeight(dayIntervalDayOfWeekNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of week label on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of week label on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfWeekLabelHeight { get => LayoutSettings.DayIntervalDayOfWeekLabelHeight; set { LayoutSettings.DayIntervalDayOfWeekLabelHeight = value; PositionTabThreeLabel("lblDayInterval", null, null, null, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of week combo on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of week combo on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfWeekComboHeight { get => LayoutSettings.DayIntervalDayOfWeekComboHeight; set { LayoutSettings.DayIntervalDayOfWeekComboHeight = value; SetHeight(WeekdayStepStartCombo, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of month radio on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of month radio on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfMonthRadioHeight { get => LayoutSettings.DayIntervalDayOfMonthRadioHeight; set { LayoutSettings.DayIntervalDayOfMonthRadioHeight = value; SetHeight(dayIntervalDayOfMonthRadio, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of month numeric on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of month numeric on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfMonthNumericHeight { get => LayoutSettings.DayIntervalDayOfMonthNumericHeight; set { LayoutSettings.DayIntervalDayOfMonthNumericHeight = value; SetHeight(dayIntervalDayOfMonthNumeric, value); } }
+
+        /// <summary>
+        /// Gets or sets the height of the interval day of month label on the Day tab.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Layout")]
+        [Description("Height of the interval day of month label on the Day tab.")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int DayIntervalDayOfMonthLabelHeight { get => LayoutSettings.DayIntervalDayOfMonthLabelHeight; set { LayoutSettings.DayIntervalDayOfMonthLabelHeight = value; PositionTabThreeLabel("lblDayIntervalDom", null, null, null, value); } }
+
+        #endregion
     }
 }
