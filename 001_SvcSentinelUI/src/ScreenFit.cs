@@ -15,13 +15,18 @@ internal static class ScreenFit
             Apply(form, scrollContent, designClient.Value);
         };
 
-        form.DpiChanged += (_, _) =>
-            form.BeginInvoke(() =>
+        // Mono's Form has no DpiChanged: naming the event in Init would stop Init from compiling
+        // there, so the subscription lives in its own method.
+        if (typeof(Form).GetEvent("DpiChanged") != null)
+            OnDpiChanged(form, () =>
             {
                 designClient ??= form.ClientSize;
                 Apply(form, scrollContent, designClient.Value);
             });
     }
+
+    private static void OnDpiChanged(Form form, Action apply) =>
+        form.DpiChanged += (_, _) => form.BeginInvoke(apply);
 
     private static void Apply(Form form, bool scrollContent, System.Drawing.Size designClient)
     {

@@ -8,7 +8,8 @@ using Newtonsoft.Json;
 using SvcSentinel.Shared;
 using Xunit;
 
-// Settings, PauseManager and the licence state are process-wide, so the tests run one at a time.
+// Settings, PauseManager, the licence state and Windows Forms are process-wide, so the tests run
+// one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SvcSentinel.Tests;

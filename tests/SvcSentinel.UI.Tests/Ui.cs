@@ -1,10 +1,8 @@
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using Xunit;
-
-// Windows Forms state (open forms, the message loop) is per process: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 namespace SvcSentinel.UI.Tests;
 
@@ -64,4 +62,11 @@ internal static class Ui
             .Where(f => f.FieldType == typeof(string))
             .Select(f => f.GetValue(box) as string)
             .FirstOrDefault(s => !string.IsNullOrEmpty(s) && s != box.Text) ?? string.Empty;
+}
+
+/// <summary>Runs a class's tests in the order they are written.</summary>
+public sealed class WrittenOrder : ITestCaseOrderer
+{
+    public IEnumerable<TTestCase> OrderTestCases<TTestCase>(IEnumerable<TTestCase> testCases) where TTestCase : ITestCase =>
+        testCases.OrderBy(t => t.TestMethod.Method.ToRuntimeMethod().MetadataToken);
 }

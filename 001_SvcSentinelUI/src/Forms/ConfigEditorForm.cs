@@ -742,9 +742,9 @@ namespace SvcSentinel_UI.Forms
                 // raw text.
                 CronExpressionFormat format = parts.Length switch
                 {
-                    5 => CronExpressionFormat.Standard,
-                    6 => CronExpressionFormat.WithSeconds,
-                    _ => CronExpressionFormat.WithSecondsAndYear
+                    5 => CronExpressionFormat.Hangfire5,
+                    6 => CronExpressionFormat.Quartz6,
+                    _ => CronExpressionFormat.Quartz7
                 };
                 return new CronTranslator().Translate(cronExpr, format);
             }

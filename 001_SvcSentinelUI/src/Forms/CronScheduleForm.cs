@@ -21,9 +21,9 @@ internal class CronScheduleForm : Form
     public CronScheduleForm(string currentExpression)
     {
         // Runs before InitializeComponent, so it acts on the form before its controls exist.
-        ScreenFit.Init(this, loadBounds: true);
+        ScreenFit.Init(this, scrollContent: true);
         InitializeComponent();
-        cronControl.Format = CronExpressionFormat.QuartzNET;
+        cronControl.Format = CronExpressionFormat.Quartz7;
         // A blank input leaves the control at its default expression.
         if (!string.IsNullOrWhiteSpace(currentExpression))
         {

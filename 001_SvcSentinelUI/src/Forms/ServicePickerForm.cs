@@ -31,7 +31,7 @@ internal class ServicePickerForm : Form
 
     public ServicePickerForm(string? currentServiceName = null)
     {
-        ScreenFit.Init(this, loadBounds: false);
+        ScreenFit.Init(this, scrollContent: false);
         InitializeComponent();
         _initialServiceName = currentServiceName;
         LoadServices();
