@@ -770,9 +770,9 @@ namespace SvcSentinel_UI.Forms
 
         private void ShowLicenseStatus(JObject status)
         {
-            // A missing or null "isValid" field counts as invalid.
-            bool isValid = status.Value<bool?>("isValid") ?? false;
-            labelLicenseStatus.Text = "Status: " + (status.Value<string>("text") ?? "unknown");
+            // A missing or null "allowed" field counts as invalid.
+            bool isValid = status.Value<bool?>("allowed") ?? false;
+            labelLicenseStatus.Text = "Status: " + (status.Value<string>("message") ?? "unknown");
             labelLicenseStatus.ForeColor = isValid ? Color.DarkGreen : Color.DarkRed;
             _purchaseUrl = status.Value<string>("purchaseUrl") ?? string.Empty;
             // The buy button is shown only for an https address. The click handler checks again,
