@@ -50,10 +50,11 @@ internal sealed class TempSettings : IDisposable
     public void WriteConfig(object settingsSection) =>
         File.WriteAllText(Settings.ConfigFilePath, JsonConvert.SerializeObject(new { SvcSentinel_Settings = settingsSection }));
 
-    /// <summary>Writes SvcSentinel.json and loads it the way the programs do at start.</summary>
-    public async Task LoadAsync(object settingsSection)
+    /// <summary>Writes SvcSentinel.json, when given a section, and loads it the way the programs do at start.</summary>
+    public async Task LoadAsync(object settingsSection = null)
     {
-        WriteConfig(settingsSection);
+        if (settingsSection != null)
+            WriteConfig(settingsSection);
         var configuration = new ConfigurationBuilder()
             .SetBasePath(Settings.ConfigsPath)
             .AddJsonFile("SvcSentinel.json", optional: true)
@@ -110,18 +111,25 @@ internal sealed class SmtpSink : IDisposable
         ToAddresses = to.ToList()
     };
 
-    /// <summary>Whether a message came whose subject, with its encoded words decoded, contains the text.</summary>
+    /// <summary>Whether a message came whose subject, with its encoded words (B or Q) decoded, contains the text.</summary>
     public bool Has(string subjectPart) => Messages.Any(m => Subject(m).Contains(subjectPart));
 
     private static string Subject(string message)
     {
         var unfolded = Regex.Replace(message, @"\r?\n[ \t]+", " ");
         var subject = Regex.Match(unfolded, @"^Subject: (.*)$", RegexOptions.Multiline).Groups[1].Value;
-        var words = Regex.Matches(subject, @"=\?utf-8\?B\?([^?]*)\?=", RegexOptions.IgnoreCase).Cast<Match>().ToList();
+        var words = Regex.Matches(subject, @"=\?utf-8\?([BQ])\?([^?]*)\?=", RegexOptions.IgnoreCase).Cast<Match>().ToList();
         return words.Count == 0
             ? subject
-            : Encoding.UTF8.GetString(words.SelectMany(w => Convert.FromBase64String(w.Groups[1].Value)).ToArray());
+            : Encoding.UTF8.GetString(words.SelectMany(w => w.Groups[1].Value.ToUpperInvariant() == "B"
+                ? Convert.FromBase64String(w.Groups[2].Value)
+                : QuotedPrintable(w.Groups[2].Value)).ToArray());
     }
+
+    /// <summary>The bytes of a Q-encoded word, which .NET Framework under Mono writes.</summary>
+    private static byte[] QuotedPrintable(string word) =>
+        Regex.Matches(word.Replace('_', ' '), "=([0-9A-F]{2})|.", RegexOptions.IgnoreCase).Cast<Match>()
+            .Select(m => m.Groups[1].Success ? Convert.ToByte(m.Groups[1].Value, 16) : (byte)m.Value[0]).ToArray();
 
     private async Task AcceptAsync()
     {

@@ -17,14 +17,15 @@ using Xunit;
 namespace SvcSentinel.UI.Tests;
 
 /// <summary>
-/// The tray program's own Program.Main, run on a UI thread of this process with --configure and
+/// The tray program's own Program.Main, run on the tests' UI thread (Ui) with --configure and
 /// its paths in a temporary folder; its local API answers on 127.0.0.1:56004.
 /// </summary>
 public sealed class RunningUi : IDisposable
 {
     internal static readonly HttpClient Http = new() { BaseAddress = new Uri("http://127.0.0.1:56004"), Timeout = TimeSpan.FromSeconds(10) };
     internal TempSettings Paths { get; } = new();
-    private readonly Thread _thread;
+    private readonly ManualResetEventSlim _ended = new();
+    private Thread _thread;
     private Exception _error;
 
     public RunningUi()
@@ -38,18 +39,20 @@ public sealed class RunningUi : IDisposable
             MonitoredApplications = new[] { new { Name = "agent", Path = "/opt/agent/agent" } }
         });
         var main = typeof(ApplicationConfiguration).Assembly.GetType("SvcSentinel_UI.Program")!.GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)!;
-        _thread = new Thread(() =>
+        Ui.Start(() =>
         {
+            _thread = Thread.CurrentThread;
+            // As in a new process, Main starts with no synchronization context, until it creates a control.
+            SynchronizationContext.SetSynchronizationContext(null);
             try { main.Invoke(null, [new[] { "--configure" }]); }
             catch (Exception ex) { _error = ex; }
+            finally { _ended.Set(); }
         });
-        _thread.SetApartmentState(ApartmentState.STA);
-        _thread.Start();
-        Assert.True(TempSettings.WaitForAsync(() => Answers() && Application.OpenForms.OfType<ConfigEditorForm>().Any() || !_thread.IsAlive, 60).Result);
+        Assert.True(TempSettings.WaitForAsync(() => Answers() && Application.OpenForms.OfType<ConfigEditorForm>().Any() || _ended.IsSet, 60).Result);
         Assert.Null(_error);
     }
 
-    public bool Ended => _thread.Join(TimeSpan.FromSeconds(30));
+    public bool Ended => _ended.Wait(TimeSpan.FromSeconds(30));
 
     internal static bool Answers()
     {
@@ -75,16 +78,15 @@ public sealed class RunningUi : IDisposable
     /// <summary>Clicks a tray menu item on the program's UI thread.</summary>
     internal void Click(string item)
     {
-        var editor = Application.OpenForms.OfType<ConfigEditorForm>().First();
         var menu = Menu;
-        editor.Invoke(new Action(() => menu.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick()));
+        Ui.Invoke(() => menu.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick());
     }
 
     public void Dispose()
     {
-        if (_thread.IsAlive)
+        if (!_ended.IsSet)
             Click("Exit");
-        _thread.Join(TimeSpan.FromSeconds(30));
+        _ended.Wait(TimeSpan.FromSeconds(30));
         Paths.Dispose();
     }
 }
@@ -154,6 +156,18 @@ public class TrayProgramTests : IClassFixture<RunningUi>
         Assert.False(File.Exists(Paused("Services", "Spooler")) || File.Exists(Paused("Services", "W3SVC")));
         _ui.Click("Resume Monitoring For All Apps");
         Assert.False(PauseManager.IsApplicationPaused("agent"));
+    }
+
+    [Fact]
+    public void EditConfigurations_OpensTheEditorOnceAtATime()
+    {
+        var editor = Application.OpenForms.OfType<ConfigEditorForm>().Single();
+        Ui.Invoke(editor.Close);
+        Assert.Empty(Application.OpenForms.OfType<ConfigEditorForm>());
+
+        _ui.Click("Edit Configurations");
+        _ui.Click("Edit Configurations");
+        Assert.NotSame(editor, Assert.Single(Application.OpenForms.OfType<ConfigEditorForm>()));
     }
 
     [Fact]

@@ -1345,7 +1345,7 @@ namespace SvcSentinel_UI.Forms
             panelBottom.Dock = DockStyle.Bottom;
             panelBottom.Location = new Point(0, 536);
             panelBottom.Name = "panelBottom";
-            panelBottom.Size = new Size(1035, 44);
+            panelBottom.Size = new Size(1100, 44);
             panelBottom.TabIndex = 0;
             // 
             // labelStatus

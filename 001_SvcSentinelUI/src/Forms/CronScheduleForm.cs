@@ -24,6 +24,8 @@ internal class CronScheduleForm : Form
         ScreenFit.Init(this, scrollContent: true);
         InitializeComponent();
         cronControl.Format = CronExpressionFormat.Quartz7;
+        // The control defers its list updates with BeginInvoke, which needs its window handle.
+        _ = cronControl.Handle;
         // A blank input leaves the control at its default expression.
         if (!string.IsNullOrWhiteSpace(currentExpression))
         {
@@ -78,7 +80,7 @@ internal class CronScheduleForm : Form
         panelButtons.Controls.Add(buttonCancel);
         panelButtons.Controls.Add(buttonOk);
         panelButtons.Dock = DockStyle.Bottom;
-        panelButtons.Height = 46;
+        panelButtons.Size = new Size(780, 46);
         panelButtons.Name = "panelButtons";
         panelButtons.TabIndex = 1;
         //

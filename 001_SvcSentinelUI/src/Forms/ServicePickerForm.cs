@@ -176,7 +176,7 @@ internal class ServicePickerForm : Form
         panelTop.Controls.Add(labelFilter);
         panelTop.Controls.Add(textBoxFilter);
         panelTop.Dock = DockStyle.Top;
-        panelTop.Height = 44;
+        panelTop.Size = new Size(680, 44);
         panelTop.Name = "panelTop";
         panelTop.TabIndex = 0;
         //
@@ -231,7 +231,7 @@ internal class ServicePickerForm : Form
         panelBottom.Controls.Add(buttonSelect);
         panelBottom.Controls.Add(buttonCancel);
         panelBottom.Dock = DockStyle.Bottom;
-        panelBottom.Height = 44;
+        panelBottom.Size = new Size(680, 44);
         panelBottom.Name = "panelBottom";
         panelBottom.TabIndex = 2;
         //
