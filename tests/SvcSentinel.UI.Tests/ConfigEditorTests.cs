@@ -61,6 +61,13 @@ public sealed class ConfigEditorTests : IDisposable
         finally { form.Dispose(); }
     });
 
+    /// <summary>Types a path into Mono's open-file dialog and opens it.</summary>
+    private static void ChooseFile(Form dialog, string path)
+    {
+        Ui.Descendants(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+        Ui.ButtonOf(dialog, "Open").PerformClick();
+    }
+
     private void WriteFullConfig() => File.WriteAllText(Settings.ConfigFilePath, new JObject
     {
         ["Other"] = new JObject { ["Keep"] = true },
@@ -282,11 +289,7 @@ public sealed class ConfigEditorTests : IDisposable
         {
             e.Tab("tabPageApplications");
             e.Press("buttonAddApp");
-            Ui.WithDialogs(dialog =>
-            {
-                Ui.Descendants(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = program;
-                Ui.ButtonOf(dialog, "Open").PerformClick();
-            }, () => e.Click("gridApps", "colAppBrowse", 0));
+            Ui.WithDialogs(dialog => ChooseFile(dialog, program), () => e.Click("gridApps", "colAppBrowse", 0));
             Assert.Equal(program, e.Row("gridApps", 0).Cells["colAppPath"].Value);
             Assert.Equal("collector", e.Row("gridApps", 0).Cells["colAppName"].Value);
 
@@ -353,14 +356,13 @@ public sealed class ConfigEditorTests : IDisposable
             var said = new List<string>();
             Ui.WithDialogs(dialog =>
             {
-                if (dialog is ConfigEditorForm || !Ui.Descendants(dialog).OfType<ComboBox>().Any())
+                if (!Ui.Descendants(dialog).OfType<ComboBox>().Any())
                 {
                     said.Add(dialog.Text);
                     dialog.DialogResult = DialogResult.OK;
                     return;
                 }
-                Ui.Descendants(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = licence;
-                Ui.ButtonOf(dialog, "Open").PerformClick();
+                ChooseFile(dialog, licence);
             }, () =>
             {
                 e.Press("buttonImportLicense");
