@@ -111,6 +111,9 @@ internal static class Program
 
         ApplicationConfiguration.Initialize();
         Application.Run(new TrayApplicationContext(cts, openConfig));
+        // Exit cancelled the API, whose host is then stopped and disposed. Hangfire's shutdown check
+        // runs until the process ends and must not log through that host's disposed logger factory.
+        Hangfire.Logging.LogProvider.SetCurrentLogProvider(null);
     }
 }
 record LaunchRequest(string Path);

@@ -137,9 +137,10 @@ namespace SOLMEVIO.Tools
         {
             try
             {
-                // Always parsed as 7-position, whatever format is selected. If parsing fails, the
-                // previous expression is kept and only a message box is shown.
-                cronExpression = CronExpression.Parse(expression, CronExpressionFormat.Quartz7);
+                // The format is detected from the text, as the Parse button does. If parsing fails,
+                // the previous expression is kept and only a message box is shown.
+                cronExpression = CronExpression.Parse(expression, DetectFormat(expression));
+                UpdateTabs();
                 RefreshDisplay();
             }
             catch (Exception ex)

@@ -50,7 +50,7 @@ namespace Microsoft.AspNetCore.Builder
 
         public void MapPost(string pattern, Delegate handler) => _routes["POST " + pattern] = handler;
 
-        /// <summary>Starts the host, then serves requests until the token is cancelled.</summary>
+        /// <summary>Starts the host, serves requests until the token is cancelled, then stops and disposes the host.</summary>
         public async Task RunAsync(CancellationToken cancellationToken = default)
         {
             await _host.StartAsync(cancellationToken).ConfigureAwait(false);
@@ -69,6 +69,7 @@ namespace Microsoft.AspNetCore.Builder
                 }
             }
             await _host.StopAsync(CancellationToken.None).ConfigureAwait(false);
+            _host.Dispose();
         }
 
         private void Serve(HttpListenerContext context)

@@ -257,7 +257,15 @@ public sealed class ConfigEditorTests : IDisposable
             e.Tab("tabPageServices");
             var cell = e.Row("gridServices", 1).Cells["colSvcRestartTime"];
             var autoRestart = e.Row("gridServices", 1).Cells["colSvcAutoRestart"];
-            void Schedule(Action<CronScheduleForm> act) => Ui.WithDialogs(d => act(Assert.IsType<CronScheduleForm>(d)), () => e.Click("gridServices", "colSvcRestartTime", 1));
+            void Schedule(Action<CronScheduleForm> act, int row = 1) => Ui.WithDialogs(d => act(Assert.IsType<CronScheduleForm>(d)), () => e.Click("gridServices", "colSvcRestartTime", row));
+
+            // The legacy "03:30" row opens on its 5-field cron, with no error box first; the
+            // control's day tab writes "every day" as "?".
+            Schedule(dialog =>
+            {
+                Assert.Equal("30 3 ? * *", Ui.Descendants(dialog).OfType<CronExpressionControl>().Single().GetExpression());
+                Ui.ButtonOf(dialog, "Cancel").PerformClick();
+            }, 0);
 
             Schedule(dialog =>
             {

@@ -247,9 +247,19 @@ public class CronExpressionControlTests
             Assert.Equal("0 30 3 ? * 2-6 *", h.Control.GetExpression());
             Assert.Equal("0 30 3 ? * 2-6 *", string.Join(" ", h.Fields()));
 
-            var said = Assert.Single(Ui.Answering(DialogResult.OK, () => h.Control.SetExpression("30 3 * * *")));
+            // Format, and with it the tabs, follows the expression's field count.
+            foreach (var (expression, format, seconds) in new[] { ("30 3 * * *", CronExpressionFormat.Hangfire5, false), ("0 30 3 ? * 2-6", CronExpressionFormat.Quartz6, true) })
+            {
+                h.Control.SetExpression(expression);
+                Assert.Equal(expression, h.Control.GetExpression());
+                Assert.Equal(format, h.Control.Format);
+                Assert.Equal(seconds, h.Shows("secondsTab"));
+                Assert.False(h.Shows("yearTab"));
+            }
+
+            var said = Assert.Single(Ui.Answering(DialogResult.OK, () => h.Control.SetExpression("1 2 3")));
             Assert.StartsWith("Error: Invalid cron expression:", said);
-            Assert.Equal("0 30 3 ? * 2-6 *", h.Control.GetExpression());
+            Assert.Equal("0 30 3 ? * 2-6", string.Join(" ", h.Fields()));
         });
     }
 
