@@ -93,6 +93,12 @@ internal static class Program
                 return Results.BadRequest("Path is required.");
             }
 
+            // Only the paths of the monitored applications are started, the ones the service sends.
+            if (!Settings.MonitoredApplications.Any(a => string.Equals(a.Path, req.Path, StringComparison.OrdinalIgnoreCase)))
+            {
+                return Results.BadRequest("Path is not a monitored application.");
+            }
+
             try
             {
                 Process.Start(new ProcessStartInfo(req.Path) { UseShellExecute = true });

@@ -83,7 +83,7 @@ namespace System.ServiceProcess
         private string[] Read()
         {
             if (!File.Exists(FilePath))
-                throw new InvalidOperationException($"Service {ServiceName} was not found on computer '.'.");
+                throw new InvalidOperationException($"Service {ServiceName} was not found on computer '.'.", new ComponentModel.Win32Exception(1060));
             var lines = File.ReadAllLines(FilePath);
             return new[] { lines.ElementAtOrDefault(0) ?? ServiceName, lines.ElementAtOrDefault(1) ?? nameof(ServiceControllerStatus.Stopped) };
         }

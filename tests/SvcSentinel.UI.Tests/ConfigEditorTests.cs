@@ -226,8 +226,10 @@ public sealed class ConfigEditorTests : IDisposable
             Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Names());
             Assert.Equal("Beta", list.SelectedItems[0].Tag);
             Assert.Equal("Display Name ▲", list.Columns[0].Text);
+            list.Items[0].Selected = true;
             SortBy(0);
             Assert.Equal(new[] { "Gamma", "Beta", "Alpha" }, Names());
+            Assert.Equal("Alpha", Assert.Single(list.SelectedItems.Cast<ListViewItem>()).Tag);
             Assert.Equal("Display Name ▼", list.Columns[0].Text);
             SortBy(2);
             Assert.Equal(new[] { "Display Name", "Service Name", "Status ▲" }, list.Columns.Cast<ColumnHeader>().Select(c => c.Text));

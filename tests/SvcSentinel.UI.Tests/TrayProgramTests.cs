@@ -118,6 +118,15 @@ public class TrayProgramTests : IClassFixture<RunningUi>
         File.WriteAllText(script, $"#!/bin/sh\ntouch '{marker}'\n");
         System.Diagnostics.Process.Start("chmod", $"+x \"{script}\"")!.WaitForExit();
 
+        // A path that is no monitored application's is refused and not started.
+        var refused = await Launch(script);
+        Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+        Assert.Equal("Path is not a monitored application.", JToken.Parse(await refused.Content.ReadAsStringAsync()).ToString());
+        Assert.False(await TempSettings.WaitForAsync(() => File.Exists(marker), 2));
+
+        var missingPath = Path.Combine(_ui.Paths.Root, "no-such-program");
+        Settings.MonitoredApplications.Add(new MonitoredApplication { Name = "launch-me", Path = script });
+        Settings.MonitoredApplications.Add(new MonitoredApplication { Name = "no-such-program", Path = missingPath });
         Assert.Equal(HttpStatusCode.OK, (await Launch(script)).StatusCode);
         Assert.True(await TempSettings.WaitForAsync(() => File.Exists(marker)));
 
@@ -125,7 +134,7 @@ public class TrayProgramTests : IClassFixture<RunningUi>
         Assert.Equal(HttpStatusCode.BadRequest, empty.StatusCode);
         Assert.Equal("Path is required.", JToken.Parse(await empty.Content.ReadAsStringAsync()).ToString());
 
-        var missing = await Launch(Path.Combine(_ui.Paths.Root, "no-such-program"));
+        var missing = await Launch(missingPath);
         Assert.Equal(HttpStatusCode.InternalServerError, missing.StatusCode);
         Assert.False(string.IsNullOrEmpty(JObject.Parse(await missing.Content.ReadAsStringAsync()).Value<string>("detail")));
     }

@@ -145,8 +145,9 @@ namespace SvcSentinel_UI.Forms
             numericSvcPort.ValueChanged += (_, _) => MarkDirty();
             textBoxIfaceIp.TextChanged += (_, _) => MarkDirty();
             numericIfacePort.ValueChanged += (_, _) => MarkDirty();
-            gridServices.CellValueChanged += (_, _) => MarkDirty();
-            gridApps.CellValueChanged += (_, _) => MarkDirty();
+            // The Pause buttons' text follows PauseManager, which is not part of Save.
+            gridServices.CellValueChanged += (_, e) => { if (e.ColumnIndex != colSvcPause.Index) MarkDirty(); };
+            gridApps.CellValueChanged += (_, e) => { if (e.ColumnIndex != colAppPause.Index) MarkDirty(); };
             checkBoxEmailEnabled.CheckedChanged += (_, _) => MarkDirty();
             textBoxSmtpServer.TextChanged += (_, _) => MarkDirty();
             numericSmtpPort.ValueChanged += (_, _) => MarkDirty();
@@ -1681,7 +1682,7 @@ namespace SvcSentinel_UI.Forms
             gridApps.Name = "gridApps";
             gridApps.RowHeadersVisible = false;
             gridApps.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            gridApps.Size = new Size(1582, 838);
+            gridApps.Size = new Size(976, 456);
             gridApps.TabIndex = 1;
             gridApps.CellClick += OnAppsGridCellClick;
             // 

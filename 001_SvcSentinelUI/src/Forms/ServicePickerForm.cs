@@ -11,7 +11,7 @@ internal class ServicePickerForm : Form
     private List<ServiceEntry> _all = [];
     private int _sortColumn;
     private bool _sortAscending = true;
-    private readonly string? _initialServiceName;
+    private string? _initialServiceName;
 
     private System.ComponentModel.IContainer components = null;
 
@@ -44,7 +44,7 @@ internal class ServicePickerForm : Form
             // On failure _all keeps its previous value, so the list shows empty rather than stale
             // partial data.
             _all = ServiceController.GetServices()
-                .Select(s => new ServiceEntry(s.DisplayName, s.ServiceName, s.Status.ToString()))
+                .Select(s => { using (s) return new ServiceEntry(s.DisplayName, s.ServiceName, s.Status.ToString()); })
                 .ToList();
         }
         catch (Exception ex)
@@ -82,6 +82,10 @@ internal class ServicePickerForm : Form
                 + (i == _sortColumn ? (_sortAscending ? " ▲" : " ▼") : string.Empty);
         }
 
+        // A service the user has picked replaces the form's input, so a rebuild keeps that choice.
+        if (listViewServices.SelectedItems.Count > 0)
+            _initialServiceName = listViewServices.SelectedItems[0].Tag as string;
+
         listViewServices.BeginUpdate();
         listViewServices.Items.Clear();
         foreach (var e in q)
@@ -95,7 +99,7 @@ internal class ServicePickerForm : Form
         }
         listViewServices.EndUpdate();
 
-        // Pre-select the item whose service name matches the form's input.
+        // Pre-select the item whose service name matches the user's last choice, else the form's input.
         if (!string.IsNullOrWhiteSpace(_initialServiceName))
         {
             var match = listViewServices.Items.Cast<ListViewItem>()

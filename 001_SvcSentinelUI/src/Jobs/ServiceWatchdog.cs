@@ -59,9 +59,10 @@ internal static class ServiceWatchdog
                 Log.Warning(tex, "Timed out waiting for service {Service} to reach Running within {Timeout}", ServiceName, StartTimeout);
             }
         }
-        catch (InvalidOperationException)
+        catch (InvalidOperationException ioex) when (ioex.InnerException is Win32Exception { NativeErrorCode: 1060 })
         {
-            // Service not installed on this machine — expected on many hosts; log as information to avoid error level.
+            // Service not installed on this machine (ERROR_SERVICE_DOES_NOT_EXIST) — expected on many hosts; log as information
+            // to avoid error level. A start that fails for another reason is logged as an error below.
             Log.Information("Service {Service} is not installed on this machine.", ServiceName);
         }
         catch (UnauthorizedAccessException uaex)
