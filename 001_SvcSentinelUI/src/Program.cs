@@ -37,8 +37,8 @@ internal static class Program
         Directory.CreateDirectory(Settings.LogPath);
         FlurlHttp.Clients.UseNewtonsoft().WithDefaults(settings =>
         {
-            settings.Settings.Redirects.AllowSecureToInsecure = true;
-            settings.Settings.Redirects.ForwardAuthorizationHeader = true;
+            settings.Settings.Redirects.AllowSecureToInsecure = false;
+            settings.Settings.Redirects.ForwardAuthorizationHeader = false;
             settings.AllowAnyHttpStatus();
         });
         var humioAppVer = Util.GetAppVersionNumber(VersionType.Full);

@@ -54,8 +54,8 @@ public class Program
 
         builder.Services.AddFlurlClient(builder =>
                 {
-                    builder.Settings.Redirects.AllowSecureToInsecure = true;
-                    builder.Settings.Redirects.ForwardAuthorizationHeader = true;
+                    builder.Settings.Redirects.AllowSecureToInsecure = false;
+                    builder.Settings.Redirects.ForwardAuthorizationHeader = false;
                     builder.AllowAnyHttpStatus();
                 });
 

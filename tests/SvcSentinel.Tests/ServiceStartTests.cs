@@ -2,6 +2,8 @@ using System.Diagnostics;
 using System.Net;
 using System.Net.Http.Json;
 using System.Reflection;
+using Flurl.Http;
+using Flurl.Http.Configuration;
 using Hangfire;
 using Hangfire.Storage;
 using Microsoft.Extensions.DependencyInjection;
@@ -21,6 +23,7 @@ public sealed class RunningService : IAsyncLifetime, IObserver<DiagnosticListene
     internal SmtpSink Smtp { get; } = new();
     internal HttpClient Http { get; private set; }
     internal string LoadedAtStart { get; private set; }
+    internal Task<IHost> Host => _host.Task;
     private readonly TaskCompletionSource<IHost> _host = new(TaskCreationOptions.RunContinuationsAsynchronously);
     private IDisposable _subscription;
     private Task _main;
@@ -82,6 +85,34 @@ public class ServiceStartTests : IClassFixture<RunningService>
     private readonly RunningService _service;
 
     public ServiceStartTests(RunningService service) => _service = service;
+
+    [Fact]
+    public async Task FlurlClients_DoNotForwardTheAuthorizationHeaderOnARedirect()
+    {
+        var (start, target) = (TempSettings.FreePort(), TempSettings.FreePort());
+        using var listener = new HttpListener();
+        listener.Prefixes.Add($"http://127.0.0.1:{start}/");
+        listener.Prefixes.Add($"http://127.0.0.1:{target}/");
+        listener.Start();
+        var received = new List<string>();
+        var served = Task.Run(async () =>
+        {
+            for (var i = 0; i < 2; i++)
+            {
+                var context = await listener.GetContextAsync();
+                received.Add(context.Request.Headers["Authorization"]);
+                if (i == 0)
+                    context.Response.Redirect($"http://127.0.0.1:{target}/moved");
+                context.Response.Close();
+            }
+        });
+
+        var cache = (await _service.Host).Services.GetRequiredService<IFlurlClientCache>();
+        await cache.GetOrAdd("redirect", $"http://127.0.0.1:{start}").Request("start").WithOAuthBearerToken("token").GetAsync();
+        await served.WaitAsync(TimeSpan.FromSeconds(10));
+
+        Assert.Equal(new[] { "Bearer token", null }, received);
+    }
 
     [Fact]
     public async Task Start_LoadsSettingsGatesOnTheLicenceAndSchedulesJobs()
