@@ -206,7 +206,7 @@ public partial class CronExpressionControl : UserControl
             }
         }
         // List of weekdays (specific days)
-        else if (dayOfWeek.Contains(",") || dayOfWeek != "*" && dayOfWeek != "?" && int.TryParse(dayOfWeek, out _))
+        else if (dayOfWeek.Contains(",") || dayOfWeek != "*" && dayOfWeek != "?" && (int.TryParse(dayOfWeek, out _) || ParseDayName(dayOfWeek) >= 0))
         {
             WeekdayListRadio.Checked = true;
 

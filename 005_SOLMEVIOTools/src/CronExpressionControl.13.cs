@@ -794,8 +794,8 @@ namespace SOLMEVIO.Tools
 				int start = (int)this.yearIntervalStartNumeric.Value;
 				int increment = (int)this.yearIntervalNumeric.Value;
 				
-				// 间隔为 1 时返回 * 通配符
-				if (increment == 1)
+				// 间隔为 1 且起始年份不晚于今年时返回 * 通配符
+				if (increment == 1 && start <= DateTime.Now.Year)
 					return "*";
 				else
 					return $"{start}/{increment}";

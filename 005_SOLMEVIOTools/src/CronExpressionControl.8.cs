@@ -555,13 +555,13 @@ namespace SOLMEVIO.Tools
         [DefaultValue(false)]
         public bool ShowFormatSelector
         {
-            get => isSyncing;
+            get => showFormatSelector;
             set
             {
                 // UpdatePanelVisibility runs only when the value actually changes.
-                if (isSyncing != value)
+                if (showFormatSelector != value)
                 {
-                    isSyncing = value;
+                    showFormatSelector = value;
                     UpdatePanelVisibility();
                 }
             }
@@ -576,12 +576,12 @@ namespace SOLMEVIO.Tools
         [DefaultValue(false)]
         public bool ShowTranslatorSelector
         {
-            get => isFormatting;
+            get => showTranslatorSelector;
             set
             {
-                if (isFormatting != value)
+                if (showTranslatorSelector != value)
                 {
-                    isFormatting = value;
+                    showTranslatorSelector = value;
                     UpdatePanelVisibility();
                 }
             }

@@ -29,12 +29,12 @@ namespace SOLMEVIO.Tools
         /// <summary>
         /// Backs ShowFormatSelector.
         /// </summary>
-        private bool isSyncing;
+        private bool showFormatSelector;
 
         /// <summary>
         /// Backs ShowTranslatorSelector.
         /// </summary>
-        private bool isFormatting;
+        private bool showTranslatorSelector;
 
         #endregion Private Fields
 
@@ -397,19 +397,19 @@ namespace SOLMEVIO.Tools
             if (optionsPanel != null)
             {
                 // The options panel is shown when either combo box is shown.
-                optionsPanel.Visible = isSyncing || isFormatting;
+                optionsPanel.Visible = showFormatSelector || showTranslatorSelector;
             }
 
             if (formatComboBox != null && formatLabel != null)
             {
-                formatComboBox.Visible = isSyncing;
-                formatLabel.Visible = isSyncing;
+                formatComboBox.Visible = showFormatSelector;
+                formatLabel.Visible = showFormatSelector;
             }
 
             if (secondaryFormatComboBox != null && secondaryFormatLabel != null)
             {
-                secondaryFormatComboBox.Visible = isFormatting;
-                secondaryFormatLabel.Visible = isFormatting;
+                secondaryFormatComboBox.Visible = showTranslatorSelector;
+                secondaryFormatLabel.Visible = showTranslatorSelector;
             }
         }
 

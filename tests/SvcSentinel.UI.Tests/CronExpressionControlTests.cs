@@ -165,6 +165,9 @@ public class CronExpressionControlTests
             h.Set("yearIntervalStartNumeric", year);
             h.Set("yearIntervalNumeric", 2);
             Assert.Equal($"{year}/2", h.Fields()[6]);
+            h.Set("yearIntervalStartNumeric", year + 2);
+            h.Set("yearIntervalNumeric", 1);
+            Assert.Equal($"{year + 2}/1", h.Fields()[6]);
             h.Check("yearAnyRadio");
             Assert.Equal("*", h.Fields()[6]);
         });
@@ -246,6 +249,9 @@ public class CronExpressionControlTests
             h.Control.SetExpression("0 30 3 ? * 2-6 *");
             Assert.Equal("0 30 3 ? * 2-6 *", h.Control.GetExpression());
             Assert.Equal("0 30 3 ? * 2-6 *", string.Join(" ", h.Fields()));
+            h.Control.SetExpression("0 0 9 ? * MON *");
+            Assert.True(h.Get<RadioButton>("WeekdayListRadio").Checked);
+            Assert.Equal(new[] { 1 }, h.Get<CheckedListBox>("dayOfWeekList").CheckedIndices.Cast<int>());
 
             // Format, and with it the tabs, follows the expression's field count.
             foreach (var (expression, format, seconds) in new[] { ("30 3 * * *", CronExpressionFormat.Hangfire5, false), ("0 30 3 ? * 2-6", CronExpressionFormat.Quartz6, true) })
