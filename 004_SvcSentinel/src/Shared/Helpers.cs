@@ -269,7 +269,7 @@ namespace SvcSentinel.Shared
 
                 // Six fields are read as starting with seconds; five are standard minute-based
                 // fields.
-                var includingSeconds = expr.Split(' ', StringSplitOptions.None).Length == 6;
+                var includingSeconds = expr.Split(' ', StringSplitOptions.RemoveEmptyEntries).Length == 6;
                 var schedule = CrontabSchedule.Parse(expr, new CrontabSchedule.ParseOptions
                 {
                     IncludingSeconds = includingSeconds
@@ -326,7 +326,10 @@ namespace SvcSentinel.Shared
 
                 await File.WriteAllTextAsync(Settings.ConfigFilePath, root.ToString(Formatting.Indented));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Log.Error(ex, "Failed to record the last restart of {ServiceName} in {ConfigFile}", svc.Name, Settings.ConfigFilePath);
+            }
             finally { _configLock.Release(); }
         }
     }

@@ -119,8 +119,8 @@ namespace SvcSentinel.Shared
         private static void DeleteFile(string path)
         {
             // Deleting a file that does not exist is not an error, so resuming an item that is not
-            // paused does nothing.
-            try { File.Delete(path); } catch { }
+            // paused does nothing, even before the folder exists. Any other failure reaches the caller.
+            try { File.Delete(path); } catch (DirectoryNotFoundException) { }
         }
     }
 }
