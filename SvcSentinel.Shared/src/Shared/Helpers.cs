@@ -77,12 +77,10 @@ namespace SvcSentinel.Shared
                 Settings.SmtpConfig = smtpConfig;
 
             // MonitoredServices
-            var monitoredServicesSection = s.GetSection("MonitoredServices").Get<List<MonitoredService>>() ?? new();
-            Settings.MonitoredServices = monitoredServicesSection;
+            Settings.MonitoredServices = s.GetSection("MonitoredServices").Get<List<MonitoredService>>() ?? new();
 
             // MonitoredApplications
-            var monitoredApplicationsSection = s.GetSection("MonitoredApplications").Get<List<MonitoredApplication>>() ?? new();
-            Settings.MonitoredApplications = monitoredApplicationsSection;
+            Settings.MonitoredApplications = s.GetSection("MonitoredApplications").Get<List<MonitoredApplication>>() ?? new();
         }
 
         public static async Task CheckServices()
