@@ -10,153 +10,147 @@ public partial class CronExpressionControl : UserControl
         /// <summary>
         /// LayoutSettings is static, so every value here is shared by all instances of the control
         /// in the process. Setting one from code changes it for each of them, not only for one.
-        /// Each property forwards to its own LayoutValue member and stores whatever it is given,
+        /// Each property forwards to its own backing field and stores whatever it is given,
         /// with no range check, so a zero or negative size is kept as is.
         /// </summary>
-        public static Int32 SecondsEveryRadioHeight { get => LayoutValue001; set => LayoutValue001 = value; }
-        public static Int32 SecondsIntervalRadioHeight { get => LayoutValue002; set => LayoutValue002 = value; }
-        public static Int32 SecondsSpecificRadioHeight { get => LayoutValue003; set => LayoutValue003 = value; }
-        public static Int32 SecondsRangeRadioHeight { get => LayoutValue004; set => LayoutValue004 = value; }
+        public static Int32 SecondsEveryRadioHeight { get => secondsEveryRadioHeight; set => secondsEveryRadioHeight = value; }
+        public static Int32 SecondsIntervalRadioHeight { get => secondsIntervalRadioHeight; set => secondsIntervalRadioHeight = value; }
+        public static Int32 SecondsSpecificRadioHeight { get => secondsSpecificRadioHeight; set => secondsSpecificRadioHeight = value; }
+        public static Int32 SecondsRangeRadioHeight { get => secondsRangeRadioHeight; set => secondsRangeRadioHeight = value; }
 
-        public static Int32 SecondsIntervalNumericWidth { get => LayoutValue005; set => LayoutValue005 = value; }
-        public static Int32 SecondsIntervalStartNumericWidth { get => LayoutValue006; set => LayoutValue006 = value; }
-        public static Int32 SecondsRangeStartNumericWidth { get => LayoutValue007; set => LayoutValue007 = value; }
-        public static Int32 SecondsRangeEndNumericWidth { get => LayoutValue008; set => LayoutValue008 = value; }
-        public static Int32 SecondsIntervalNumericHeight { get => LayoutValue009; set => LayoutValue009 = value; }
-        public static Int32 SecondsIntervalStartNumericHeight { get => LayoutValue010; set => LayoutValue010 = value; }
-        public static Int32 SecondsRangeStartNumericHeight { get => LayoutValue011; set => LayoutValue011 = value; }
-        public static Int32 SecondsRangeEndNumericHeight { get => LayoutValue012; set => LayoutValue012 = value; }
-        public static Int32 SecondsIntervalLabelHeight { get => LayoutValue013; set => LayoutValue013 = value; }
-        public static Int32 SecondsRangeLabelHeight { get => LayoutValue014; set => LayoutValue014 = value; }
-        public static Int32 SecondsRangeAndLabelHeight { get => LayoutValue015; set => LayoutValue015 = value; }
+        public static Int32 SecondsIntervalNumericWidth { get => secondsIntervalNumericWidth; set => secondsIntervalNumericWidth = value; }
+        public static Int32 SecondsIntervalStartNumericWidth { get => secondsIntervalStartNumericWidth; set => secondsIntervalStartNumericWidth = value; }
+        public static Int32 SecondsRangeStartNumericWidth { get => secondsRangeStartNumericWidth; set => secondsRangeStartNumericWidth = value; }
+        public static Int32 SecondsRangeEndNumericWidth { get => secondsRangeEndNumericWidth; set => secondsRangeEndNumericWidth = value; }
+        public static Int32 SecondsIntervalNumericHeight { get => secondsIntervalNumericHeight; set => secondsIntervalNumericHeight = value; }
+        public static Int32 SecondsIntervalStartNumericHeight { get => secondsIntervalStartNumericHeight; set => secondsIntervalStartNumericHeight = value; }
+        public static Int32 SecondsRangeStartNumericHeight { get => secondsRangeStartNumericHeight; set => secondsRangeStartNumericHeight = value; }
+        public static Int32 SecondsRangeEndNumericHeight { get => secondsRangeEndNumericHeight; set => secondsRangeEndNumericHeight = value; }
+        public static Int32 SecondsIntervalLabelHeight { get => secondsIntervalLabelHeight; set => secondsIntervalLabelHeight = value; }
+        public static Int32 SecondsRangeLabelHeight { get => secondsRangeLabelHeight; set => secondsRangeLabelHeight = value; }
+        public static Int32 SecondsRangeAndLabelHeight { get => secondsRangeAndLabelHeight; set => secondsRangeAndLabelHeight = value; }
 
-        public static Int32 MinutesEveryRadioHeight { get => LayoutValue016; set => LayoutValue016 = value; }
-        public static Int32 MinutesIntervalRadioHeight { get => LayoutValue017; set => LayoutValue017 = value; }
-        public static Int32 MinutesIntervalNumericHeight { get => LayoutValue018; set => LayoutValue018 = value; }
-        public static Int32 MinutesIntervalLabelHeight { get => LayoutValue019; set => LayoutValue019 = value; }
-        public static Int32 MinutesIntervalStartNumericHeight { get => LayoutValue020; set => LayoutValue020 = value; }
-        /// <summary>
-        /// The minute widths map to LayoutValue089 to 092 instead of following the minute heights,
-        /// so the index numbering does not follow property order. Before adding a property, pick an
-        /// index above the highest one in use (122). Reusing a number would tie two properties to
-        /// one value, and setting either would change both.
-        /// </summary>
-        public static Int32 MinutesIntervalNumericWidth { get => LayoutValue089; set => LayoutValue089 = value; }
-        public static Int32 MinutesIntervalStartNumericWidth { get => LayoutValue090; set => LayoutValue090 = value; }
-        public static Int32 MinutesSpecificRadioHeight { get => LayoutValue021; set => LayoutValue021 = value; }
-        public static Int32 MinutesRangeRadioHeight { get => LayoutValue022; set => LayoutValue022 = value; }
-        public static Int32 MinutesRangeStartNumericHeight { get => LayoutValue023; set => LayoutValue023 = value; }
-        public static Int32 MinutesRangeLabelHeight { get => LayoutValue024; set => LayoutValue024 = value; }
-        public static Int32 MinutesRangeAndLabelHeight { get => LayoutValue025; set => LayoutValue025 = value; }
-        public static Int32 MinutesRangeEndNumericHeight { get => LayoutValue026; set => LayoutValue026 = value; }
-        public static Int32 MinutesRangeStartNumericWidth { get => LayoutValue091; set => LayoutValue091 = value; }
-        public static Int32 MinutesRangeEndNumericWidth { get => LayoutValue092; set => LayoutValue092 = value; }
+        public static Int32 MinutesEveryRadioHeight { get => minutesEveryRadioHeight; set => minutesEveryRadioHeight = value; }
+        public static Int32 MinutesIntervalRadioHeight { get => minutesIntervalRadioHeight; set => minutesIntervalRadioHeight = value; }
+        public static Int32 MinutesIntervalNumericHeight { get => minutesIntervalNumericHeight; set => minutesIntervalNumericHeight = value; }
+        public static Int32 MinutesIntervalLabelHeight { get => minutesIntervalLabelHeight; set => minutesIntervalLabelHeight = value; }
+        public static Int32 MinutesIntervalStartNumericHeight { get => minutesIntervalStartNumericHeight; set => minutesIntervalStartNumericHeight = value; }
+        public static Int32 MinutesIntervalNumericWidth { get => minutesIntervalNumericWidth; set => minutesIntervalNumericWidth = value; }
+        public static Int32 MinutesIntervalStartNumericWidth { get => minutesIntervalStartNumericWidth; set => minutesIntervalStartNumericWidth = value; }
+        public static Int32 MinutesSpecificRadioHeight { get => minutesSpecificRadioHeight; set => minutesSpecificRadioHeight = value; }
+        public static Int32 MinutesRangeRadioHeight { get => minutesRangeRadioHeight; set => minutesRangeRadioHeight = value; }
+        public static Int32 MinutesRangeStartNumericHeight { get => minutesRangeStartNumericHeight; set => minutesRangeStartNumericHeight = value; }
+        public static Int32 MinutesRangeLabelHeight { get => minutesRangeLabelHeight; set => minutesRangeLabelHeight = value; }
+        public static Int32 MinutesRangeAndLabelHeight { get => minutesRangeAndLabelHeight; set => minutesRangeAndLabelHeight = value; }
+        public static Int32 MinutesRangeEndNumericHeight { get => minutesRangeEndNumericHeight; set => minutesRangeEndNumericHeight = value; }
+        public static Int32 MinutesRangeStartNumericWidth { get => minutesRangeStartNumericWidth; set => minutesRangeStartNumericWidth = value; }
+        public static Int32 MinutesRangeEndNumericWidth { get => minutesRangeEndNumericWidth; set => minutesRangeEndNumericWidth = value; }
 
-        public static Int32 HoursEveryRadioHeight { get => LayoutValue027; set => LayoutValue027 = value; }
-        public static Int32 HoursIntervalRadioHeight { get => LayoutValue028; set => LayoutValue028 = value; }
-        public static Int32 HoursIntervalNumericHeight { get => LayoutValue029; set => LayoutValue029 = value; }
-        public static Int32 HoursIntervalLabelHeight { get => LayoutValue030; set => LayoutValue030 = value; }
-        public static Int32 HoursIntervalStartNumericHeight { get => LayoutValue031; set => LayoutValue031 = value; }
-        public static Int32 HoursIntervalStart12HourLabelHeight { get => LayoutValue032; set => LayoutValue032 = value; }
-        public static Int32 HoursIntervalNumericWidth { get => LayoutValue093; set => LayoutValue093 = value; }
-        public static Int32 HoursIntervalStartNumericWidth { get => LayoutValue094; set => LayoutValue094 = value; }
-        public static Int32 HoursSpecificRadioHeight { get => LayoutValue033; set => LayoutValue033 = value; }
-        public static Int32 HoursRangeRadioHeight { get => LayoutValue034; set => LayoutValue034 = value; }
-        public static Int32 HoursRangeStartNumericHeight { get => LayoutValue035; set => LayoutValue035 = value; }
-        public static Int32 HoursRangeLabelHeight { get => LayoutValue036; set => LayoutValue036 = value; }
-        public static Int32 HoursRangeEndNumericHeight { get => LayoutValue037; set => LayoutValue037 = value; }
-        public static Int32 HoursRangeAndLabelHeight { get => LayoutValue038; set => LayoutValue038 = value; }
-        public static Int32 HoursRangeStart12HourLabelHeight { get => LayoutValue039; set => LayoutValue039 = value; }
-        public static Int32 HoursRangeEnd12HourLabelHeight { get => LayoutValue040; set => LayoutValue040 = value; }
-        public static Int32 HoursRangeStartNumericWidth { get => LayoutValue095; set => LayoutValue095 = value; }
-        public static Int32 HoursRangeEndNumericWidth { get => LayoutValue096; set => LayoutValue096 = value; }
+        public static Int32 HoursEveryRadioHeight { get => hoursEveryRadioHeight; set => hoursEveryRadioHeight = value; }
+        public static Int32 HoursIntervalRadioHeight { get => hoursIntervalRadioHeight; set => hoursIntervalRadioHeight = value; }
+        public static Int32 HoursIntervalNumericHeight { get => hoursIntervalNumericHeight; set => hoursIntervalNumericHeight = value; }
+        public static Int32 HoursIntervalLabelHeight { get => hoursIntervalLabelHeight; set => hoursIntervalLabelHeight = value; }
+        public static Int32 HoursIntervalStartNumericHeight { get => hoursIntervalStartNumericHeight; set => hoursIntervalStartNumericHeight = value; }
+        public static Int32 HoursIntervalStart12HourLabelHeight { get => hoursIntervalStart12HourLabelHeight; set => hoursIntervalStart12HourLabelHeight = value; }
+        public static Int32 HoursIntervalNumericWidth { get => hoursIntervalNumericWidth; set => hoursIntervalNumericWidth = value; }
+        public static Int32 HoursIntervalStartNumericWidth { get => hoursIntervalStartNumericWidth; set => hoursIntervalStartNumericWidth = value; }
+        public static Int32 HoursSpecificRadioHeight { get => hoursSpecificRadioHeight; set => hoursSpecificRadioHeight = value; }
+        public static Int32 HoursRangeRadioHeight { get => hoursRangeRadioHeight; set => hoursRangeRadioHeight = value; }
+        public static Int32 HoursRangeStartNumericHeight { get => hoursRangeStartNumericHeight; set => hoursRangeStartNumericHeight = value; }
+        public static Int32 HoursRangeLabelHeight { get => hoursRangeLabelHeight; set => hoursRangeLabelHeight = value; }
+        public static Int32 HoursRangeEndNumericHeight { get => hoursRangeEndNumericHeight; set => hoursRangeEndNumericHeight = value; }
+        public static Int32 HoursRangeAndLabelHeight { get => hoursRangeAndLabelHeight; set => hoursRangeAndLabelHeight = value; }
+        public static Int32 HoursRangeStart12HourLabelHeight { get => hoursRangeStart12HourLabelHeight; set => hoursRangeStart12HourLabelHeight = value; }
+        public static Int32 HoursRangeEnd12HourLabelHeight { get => hoursRangeEnd12HourLabelHeight; set => hoursRangeEnd12HourLabelHeight = value; }
+        public static Int32 HoursRangeStartNumericWidth { get => hoursRangeStartNumericWidth; set => hoursRangeStartNumericWidth = value; }
+        public static Int32 HoursRangeEndNumericWidth { get => hoursRangeEndNumericWidth; set => hoursRangeEndNumericWidth = value; }
 
-        public static Int32 DayEveryDayRadioHeight { get => LayoutValue041; set => LayoutValue041 = value; }
+        public static Int32 DayEveryDayRadioHeight { get => dayEveryDayRadioHeight; set => dayEveryDayRadioHeight = value; }
 
-        public static Int32 DayIntervalDayOfWeekRadioHeight { get => LayoutValue042; set => LayoutValue042 = value; }
-        public static Int32 DayIntervalDayOfWeekNumericHeight { get => LayoutValue043; set => LayoutValue043 = value; }
-        public static Int32 DayIntervalDayOfWeekLabelHeight { get => LayoutValue044; set => LayoutValue044 = value; }
-        public static Int32 DayIntervalDayOfWeekComboHeight { get => LayoutValue045; set => LayoutValue045 = value; }
-        public static Int32 DayIntervalDayOfMonthRadioHeight { get => LayoutValue046; set => LayoutValue046 = value; }
-        public static Int32 DayIntervalDayOfMonthNumericHeight { get => LayoutValue047; set => LayoutValue047 = value; }
-        public static Int32 DayIntervalDayOfMonthLabelHeight { get => LayoutValue048; set => LayoutValue048 = value; }
-        public static Int32 DayIntervalDayOfMonthComboHeight { get => LayoutValue049; set => LayoutValue049 = value; }
-        public static Int32 DayIntervalDayOfMonthEndLabelHeight { get => LayoutValue050; set => LayoutValue050 = value; }
-        public static Int32 DayIntervalDayOfWeekNumericWidth { get => LayoutValue097; set => LayoutValue097 = value; }
-        public static Int32 DayIntervalDayOfMonthNumericWidth { get => LayoutValue098; set => LayoutValue098 = value; }
+        public static Int32 DayIntervalDayOfWeekRadioHeight { get => dayIntervalDayOfWeekRadioHeight; set => dayIntervalDayOfWeekRadioHeight = value; }
+        public static Int32 DayIntervalDayOfWeekNumericHeight { get => dayIntervalDayOfWeekNumericHeight; set => dayIntervalDayOfWeekNumericHeight = value; }
+        public static Int32 DayIntervalDayOfWeekLabelHeight { get => dayIntervalDayOfWeekLabelHeight; set => dayIntervalDayOfWeekLabelHeight = value; }
+        public static Int32 DayIntervalDayOfWeekComboHeight { get => dayIntervalDayOfWeekComboHeight; set => dayIntervalDayOfWeekComboHeight = value; }
+        public static Int32 DayIntervalDayOfMonthRadioHeight { get => dayIntervalDayOfMonthRadioHeight; set => dayIntervalDayOfMonthRadioHeight = value; }
+        public static Int32 DayIntervalDayOfMonthNumericHeight { get => dayIntervalDayOfMonthNumericHeight; set => dayIntervalDayOfMonthNumericHeight = value; }
+        public static Int32 DayIntervalDayOfMonthLabelHeight { get => dayIntervalDayOfMonthLabelHeight; set => dayIntervalDayOfMonthLabelHeight = value; }
+        public static Int32 DayIntervalDayOfMonthComboHeight { get => dayIntervalDayOfMonthComboHeight; set => dayIntervalDayOfMonthComboHeight = value; }
+        public static Int32 DayIntervalDayOfMonthEndLabelHeight { get => dayIntervalDayOfMonthEndLabelHeight; set => dayIntervalDayOfMonthEndLabelHeight = value; }
+        public static Int32 DayIntervalDayOfWeekNumericWidth { get => dayIntervalDayOfWeekNumericWidth; set => dayIntervalDayOfWeekNumericWidth = value; }
+        public static Int32 DayIntervalDayOfMonthNumericWidth { get => dayIntervalDayOfMonthNumericWidth; set => dayIntervalDayOfMonthNumericWidth = value; }
 
-        public static Int32 DaySpecificDayOfWeekRadioHeight { get => LayoutValue051; set => LayoutValue051 = value; }
-        public static Int32 DaySpecificDayOfMonthRadioHeight { get => LayoutValue052; set => LayoutValue052 = value; }
-        public static Int32 DayLastDayRadioHeight { get => LayoutValue053; set => LayoutValue053 = value; }
-        public static Int32 DayLastWeekdayRadioHeight { get => LayoutValue054; set => LayoutValue054 = value; }
-        public static Int32 DayLastDayOfWeekRadioHeight { get => LayoutValue055; set => LayoutValue055 = value; }
-        public static Int32 DayLastDayOfWeekComboHeight { get => LayoutValue056; set => LayoutValue056 = value; }
-        public static Int32 DayLastDayOfWeekLabelHeight { get => LayoutValue057; set => LayoutValue057 = value; }
-        public static Int32 DayBeforeEndMonthRadioHeight { get => LayoutValue058; set => LayoutValue058 = value; }
-        public static Int32 DayBeforeEndMonthNumericHeight { get => LayoutValue059; set => LayoutValue059 = value; }
-        public static Int32 DayBeforeEndMonthLabelHeight { get => LayoutValue060; set => LayoutValue060 = value; }
-        public static Int32 DayBeforeEndMonthNumericWidth { get => LayoutValue099; set => LayoutValue099 = value; }
-        public static Int32 DayNearestWeekdayRadioHeight { get => LayoutValue061; set => LayoutValue061 = value; }
-        public static Int32 DayNearestWeekdayNumericHeight { get => LayoutValue062; set => LayoutValue062 = value; }
-        public static Int32 DayNearestWeekdayOrdinalLabelHeight { get => LayoutValue063; set => LayoutValue063 = value; }
-        public static Int32 DayNearestWeekdayLabelHeight { get => LayoutValue064; set => LayoutValue064 = value; }
-        public static Int32 DayNearestWeekdayNumericWidth { get => LayoutValue100; set => LayoutValue100 = value; }
-        public static Int32 DayNthDayOfMonthRadioHeight { get => LayoutValue065; set => LayoutValue065 = value; }
-        public static Int32 DayNthDayOfMonthOccurrenceComboHeight { get => LayoutValue066; set => LayoutValue066 = value; }
-        public static Int32 DayNthDayOfMonthDayComboHeight { get => LayoutValue067; set => LayoutValue067 = value; }
-        public static Int32 DayNthDayOfMonthLabelHeight { get => LayoutValue068; set => LayoutValue068 = value; }
+        public static Int32 DaySpecificDayOfWeekRadioHeight { get => daySpecificDayOfWeekRadioHeight; set => daySpecificDayOfWeekRadioHeight = value; }
+        public static Int32 DaySpecificDayOfMonthRadioHeight { get => daySpecificDayOfMonthRadioHeight; set => daySpecificDayOfMonthRadioHeight = value; }
+        public static Int32 DayLastDayRadioHeight { get => dayLastDayRadioHeight; set => dayLastDayRadioHeight = value; }
+        public static Int32 DayLastWeekdayRadioHeight { get => dayLastWeekdayRadioHeight; set => dayLastWeekdayRadioHeight = value; }
+        public static Int32 DayLastDayOfWeekRadioHeight { get => dayLastDayOfWeekRadioHeight; set => dayLastDayOfWeekRadioHeight = value; }
+        public static Int32 DayLastDayOfWeekComboHeight { get => dayLastDayOfWeekComboHeight; set => dayLastDayOfWeekComboHeight = value; }
+        public static Int32 DayLastDayOfWeekLabelHeight { get => dayLastDayOfWeekLabelHeight; set => dayLastDayOfWeekLabelHeight = value; }
+        public static Int32 DayBeforeEndMonthRadioHeight { get => dayBeforeEndMonthRadioHeight; set => dayBeforeEndMonthRadioHeight = value; }
+        public static Int32 DayBeforeEndMonthNumericHeight { get => dayBeforeEndMonthNumericHeight; set => dayBeforeEndMonthNumericHeight = value; }
+        public static Int32 DayBeforeEndMonthLabelHeight { get => dayBeforeEndMonthLabelHeight; set => dayBeforeEndMonthLabelHeight = value; }
+        public static Int32 DayBeforeEndMonthNumericWidth { get => dayBeforeEndMonthNumericWidth; set => dayBeforeEndMonthNumericWidth = value; }
+        public static Int32 DayNearestWeekdayRadioHeight { get => dayNearestWeekdayRadioHeight; set => dayNearestWeekdayRadioHeight = value; }
+        public static Int32 DayNearestWeekdayNumericHeight { get => dayNearestWeekdayNumericHeight; set => dayNearestWeekdayNumericHeight = value; }
+        public static Int32 DayNearestWeekdayOrdinalLabelHeight { get => dayNearestWeekdayOrdinalLabelHeight; set => dayNearestWeekdayOrdinalLabelHeight = value; }
+        public static Int32 DayNearestWeekdayLabelHeight { get => dayNearestWeekdayLabelHeight; set => dayNearestWeekdayLabelHeight = value; }
+        public static Int32 DayNearestWeekdayNumericWidth { get => dayNearestWeekdayNumericWidth; set => dayNearestWeekdayNumericWidth = value; }
+        public static Int32 DayNthDayOfMonthRadioHeight { get => dayNthDayOfMonthRadioHeight; set => dayNthDayOfMonthRadioHeight = value; }
+        public static Int32 DayNthDayOfMonthOccurrenceComboHeight { get => dayNthDayOfMonthOccurrenceComboHeight; set => dayNthDayOfMonthOccurrenceComboHeight = value; }
+        public static Int32 DayNthDayOfMonthDayComboHeight { get => dayNthDayOfMonthDayComboHeight; set => dayNthDayOfMonthDayComboHeight = value; }
+        public static Int32 DayNthDayOfMonthLabelHeight { get => dayNthDayOfMonthLabelHeight; set => dayNthDayOfMonthLabelHeight = value; }
 
-        public static Int32 MonthEveryRadioHeight { get => LayoutValue069; set => LayoutValue069 = value; }
-        public static Int32 MonthIntervalRadioHeight { get => LayoutValue070; set => LayoutValue070 = value; }
-        public static Int32 MonthIntervalNumericHeight { get => LayoutValue071; set => LayoutValue071 = value; }
-        public static Int32 MonthIntervalLabelHeight { get => LayoutValue072; set => LayoutValue072 = value; }
-        public static Int32 MonthIntervalComboHeight { get => LayoutValue073; set => LayoutValue073 = value; }
-        public static Int32 MonthSpecificRadioHeight { get => LayoutValue074; set => LayoutValue074 = value; }
-        public static Int32 MonthRangeRadioHeight { get => LayoutValue075; set => LayoutValue075 = value; }
-        public static Int32 MonthRangeStartComboHeight { get => LayoutValue076; set => LayoutValue076 = value; }
-        public static Int32 MonthRangeAndLabelHeight { get => LayoutValue077; set => LayoutValue077 = value; }
-        public static Int32 MonthRangeEndComboHeight { get => LayoutValue078; set => LayoutValue078 = value; }
-        public static Int32 MonthIntervalNumericWidth { get => LayoutValue101; set => LayoutValue101 = value; }
+        public static Int32 MonthEveryRadioHeight { get => monthEveryRadioHeight; set => monthEveryRadioHeight = value; }
+        public static Int32 MonthIntervalRadioHeight { get => monthIntervalRadioHeight; set => monthIntervalRadioHeight = value; }
+        public static Int32 MonthIntervalNumericHeight { get => monthIntervalNumericHeight; set => monthIntervalNumericHeight = value; }
+        public static Int32 MonthIntervalLabelHeight { get => monthIntervalLabelHeight; set => monthIntervalLabelHeight = value; }
+        public static Int32 MonthIntervalComboHeight { get => monthIntervalComboHeight; set => monthIntervalComboHeight = value; }
+        public static Int32 MonthSpecificRadioHeight { get => monthSpecificRadioHeight; set => monthSpecificRadioHeight = value; }
+        public static Int32 MonthRangeRadioHeight { get => monthRangeRadioHeight; set => monthRangeRadioHeight = value; }
+        public static Int32 MonthRangeStartComboHeight { get => monthRangeStartComboHeight; set => monthRangeStartComboHeight = value; }
+        public static Int32 MonthRangeAndLabelHeight { get => monthRangeAndLabelHeight; set => monthRangeAndLabelHeight = value; }
+        public static Int32 MonthRangeEndComboHeight { get => monthRangeEndComboHeight; set => monthRangeEndComboHeight = value; }
+        public static Int32 MonthIntervalNumericWidth { get => monthIntervalNumericWidth; set => monthIntervalNumericWidth = value; }
 
-        public static Int32 YearAnyRadioHeight { get => LayoutValue079; set => LayoutValue079 = value; }
-        public static Int32 YearIntervalRadioHeight { get => LayoutValue080; set => LayoutValue080 = value; }
-        public static Int32 YearIntervalNumericHeight { get => LayoutValue081; set => LayoutValue081 = value; }
-        public static Int32 YearIntervalLabelHeight { get => LayoutValue082; set => LayoutValue082 = value; }
-        public static Int32 YearIntervalStartNumericHeight { get => LayoutValue083; set => LayoutValue083 = value; }
-        public static Int32 YearSpecificRadioHeight { get => LayoutValue084; set => LayoutValue084 = value; }
-        public static Int32 YearRangeRadioHeight { get => LayoutValue085; set => LayoutValue085 = value; }
-        public static Int32 YearRangeStartNumericHeight { get => LayoutValue086; set => LayoutValue086 = value; }
-        public static Int32 YearRangeAndLabelHeight { get => LayoutValue087; set => LayoutValue087 = value; }
-        public static Int32 YearRangeEndNumericHeight { get => LayoutValue088; set => LayoutValue088 = value; }
-        public static Int32 YearIntervalNumericWidth { get => LayoutValue102; set => LayoutValue102 = value; }
-        public static Int32 YearIntervalStartNumericWidth { get => LayoutValue103; set => LayoutValue103 = value; }
-        public static Int32 YearRangeStartNumericWidth { get => LayoutValue104; set => LayoutValue104 = value; }
-        public static Int32 YearRangeEndNumericWidth { get => LayoutValue105; set => LayoutValue105 = value; }
+        public static Int32 YearAnyRadioHeight { get => yearAnyRadioHeight; set => yearAnyRadioHeight = value; }
+        public static Int32 YearIntervalRadioHeight { get => yearIntervalRadioHeight; set => yearIntervalRadioHeight = value; }
+        public static Int32 YearIntervalNumericHeight { get => yearIntervalNumericHeight; set => yearIntervalNumericHeight = value; }
+        public static Int32 YearIntervalLabelHeight { get => yearIntervalLabelHeight; set => yearIntervalLabelHeight = value; }
+        public static Int32 YearIntervalStartNumericHeight { get => yearIntervalStartNumericHeight; set => yearIntervalStartNumericHeight = value; }
+        public static Int32 YearSpecificRadioHeight { get => yearSpecificRadioHeight; set => yearSpecificRadioHeight = value; }
+        public static Int32 YearRangeRadioHeight { get => yearRangeRadioHeight; set => yearRangeRadioHeight = value; }
+        public static Int32 YearRangeStartNumericHeight { get => yearRangeStartNumericHeight; set => yearRangeStartNumericHeight = value; }
+        public static Int32 YearRangeAndLabelHeight { get => yearRangeAndLabelHeight; set => yearRangeAndLabelHeight = value; }
+        public static Int32 YearRangeEndNumericHeight { get => yearRangeEndNumericHeight; set => yearRangeEndNumericHeight = value; }
+        public static Int32 YearIntervalNumericWidth { get => yearIntervalNumericWidth; set => yearIntervalNumericWidth = value; }
+        public static Int32 YearIntervalStartNumericWidth { get => yearIntervalStartNumericWidth; set => yearIntervalStartNumericWidth = value; }
+        public static Int32 YearRangeStartNumericWidth { get => yearRangeStartNumericWidth; set => yearRangeStartNumericWidth = value; }
+        public static Int32 YearRangeEndNumericWidth { get => yearRangeEndNumericWidth; set => yearRangeEndNumericWidth = value; }
 
         /// <summary>
         /// The indices from 106 to 122 hold radio widths and X and Y positions, after the per-field
         /// widths at 089 to 105. Only the seconds group has radio widths and positions here. The
         /// other groups expose only heights and widths.
         /// </summary>
-        public static Int32 SecondsEveryRadioWidth { get => LayoutValue106; set => LayoutValue106 = value; }
-        public static Int32 SecondsIntervalRadioWidth { get => LayoutValue107; set => LayoutValue107 = value; }
-        public static Int32 SecondsSpecificRadioWidth { get => LayoutValue108; set => LayoutValue108 = value; }
-        public static Int32 SecondsRangeRadioWidth { get => LayoutValue109; set => LayoutValue109 = value; }
+        public static Int32 SecondsEveryRadioWidth { get => secondsEveryRadioWidth; set => secondsEveryRadioWidth = value; }
+        public static Int32 SecondsIntervalRadioWidth { get => secondsIntervalRadioWidth; set => secondsIntervalRadioWidth = value; }
+        public static Int32 SecondsSpecificRadioWidth { get => secondsSpecificRadioWidth; set => secondsSpecificRadioWidth = value; }
+        public static Int32 SecondsRangeRadioWidth { get => secondsRangeRadioWidth; set => secondsRangeRadioWidth = value; }
 
-        public static Int32 SecondsEveryRadioX { get => LayoutValue110; set => LayoutValue110 = value; }
-        public static Int32 SecondsIntervalRadioX { get => LayoutValue111; set => LayoutValue111 = value; }
-        public static Int32 SecondsSpecificRadioX { get => LayoutValue112; set => LayoutValue112 = value; }
-        public static Int32 SecondsRangeRadioX { get => LayoutValue113; set => LayoutValue113 = value; }
+        public static Int32 SecondsEveryRadioX { get => secondsEveryRadioX; set => secondsEveryRadioX = value; }
+        public static Int32 SecondsIntervalRadioX { get => secondsIntervalRadioX; set => secondsIntervalRadioX = value; }
+        public static Int32 SecondsSpecificRadioX { get => secondsSpecificRadioX; set => secondsSpecificRadioX = value; }
+        public static Int32 SecondsRangeRadioX { get => secondsRangeRadioX; set => secondsRangeRadioX = value; }
 
-        public static Int32 SecondsEveryRadioY { get => LayoutValue114; set => LayoutValue114 = value; }
-        public static Int32 SecondsIntervalRadioY { get => LayoutValue115; set => LayoutValue115 = value; }
-        public static Int32 SecondsIntervalNumericY { get => LayoutValue116; set => LayoutValue116 = value; }
-        public static Int32 SecondsIntervalLabelY { get => LayoutValue117; set => LayoutValue117 = value; }
-        public static Int32 SecondsIntervalStartNumericY { get => LayoutValue118; set => LayoutValue118 = value; }
-        public static Int32 SecondsSpecificRadioY { get => LayoutValue119; set => LayoutValue119 = value; }
-        public static Int32 SecondsSpecificListY { get => LayoutValue120; set => LayoutValue120 = value; }
-        public static Int32 SecondsRangeRadioY { get => LayoutValue121; set => LayoutValue121 = value; }
-        public static Int32 SecondsRangeStartNumericY { get => LayoutValue122; set => LayoutValue122 = value; }
+        public static Int32 SecondsEveryRadioY { get => secondsEveryRadioY; set => secondsEveryRadioY = value; }
+        public static Int32 SecondsIntervalRadioY { get => secondsIntervalRadioY; set => secondsIntervalRadioY = value; }
+        public static Int32 SecondsIntervalNumericY { get => secondsIntervalNumericY; set => secondsIntervalNumericY = value; }
+        public static Int32 SecondsIntervalLabelY { get => secondsIntervalLabelY; set => secondsIntervalLabelY = value; }
+        public static Int32 SecondsIntervalStartNumericY { get => secondsIntervalStartNumericY; set => secondsIntervalStartNumericY = value; }
+        public static Int32 SecondsSpecificRadioY { get => secondsSpecificRadioY; set => secondsSpecificRadioY = value; }
+        public static Int32 SecondsSpecificListY { get => secondsSpecificListY; set => secondsSpecificListY = value; }
+        public static Int32 SecondsRangeRadioY { get => secondsRangeRadioY; set => secondsRangeRadioY = value; }
+        public static Int32 SecondsRangeStartNumericY { get => secondsRangeStartNumericY; set => secondsRangeStartNumericY = value; }
     }
 
     /// <summary>
