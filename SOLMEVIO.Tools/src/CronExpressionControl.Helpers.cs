@@ -160,14 +160,14 @@ public partial class CronExpressionControl : UserControl
     /// InvalidOperationException if the control's window handle has not been created yet. Sender
     /// and e are not used; only the timing matters.
     /// </summary>
-    private void HandleItemCheck(Object? sender, ItemCheckEventArgs e)
+    private void OnYearItemCheck(Object? sender, ItemCheckEventArgs e)
     {
         // Defer until the check state has actually been applied to the list.
         BeginInvoke(new Action(ApplyPendingUpdate));
     }
 
     /// <summary>
-    /// Runs on the UI thread when the message queue reaches the call posted by HandleItemCheck, by
+    /// Runs on the UI thread when the message queue reaches the call posted by OnYearItemCheck, by
     /// which point the check state is in place. Each click posts its own call, so several quick
     /// clicks cause one rebuild each rather than a single merged one.
     /// </summary>
@@ -177,10 +177,10 @@ public partial class CronExpressionControl : UserControl
     }
 
     /// <summary>
-    /// Rebuilds synchronously, inside the raising event, unlike HandleItemCheck, which defers.
+    /// Rebuilds synchronously, inside the raising event, unlike OnYearItemCheck, which defers.
     /// Sender and e are ignored, so the result does not depend on which control raised the event.
     /// </summary>
-    private void HandleSettingsChanged(Object? sender, EventArgs e)
+    private void OnYearRangeChecked(Object? sender, EventArgs e)
     {
         SyncExpressionFromControls();
     }
@@ -189,7 +189,7 @@ public partial class CronExpressionControl : UserControl
     /// The body is the same as the other change handlers, and the sender is not consulted. Wiring
     /// another control to this handler needs no change inside the method.
     /// </summary>
-    private void HandleOptionChanged(Object? sender, EventArgs e)
+    private void OnYearRangeStartChanged(Object? sender, EventArgs e)
     {
         SyncExpressionFromControls();
     }
@@ -198,7 +198,7 @@ public partial class CronExpressionControl : UserControl
     /// Any exception thrown during the rebuild propagates back out through the event of the control
     /// that raised it, since nothing here catches it.
     /// </summary>
-    private void HandleInputChanged(Object? sender, EventArgs e)
+    private void OnYearRangeEndChanged(Object? sender, EventArgs e)
     {
         SyncExpressionFromControls();
     }

@@ -569,28 +569,28 @@ namespace SOLMEVIO.Tools
         {
             // Hooks every option on the Days page to a change handler. The handlers are attached
             // before the selections below are set, so those assignments already raise the events.
-            dayEveryDayRadio.CheckedChanged += OnHourItemsChanged;
-            dayIntervalDayOfWeekRadio.CheckedChanged += OnMinuteItemsChanged;
-            dayIntervalDayOfWeekNumeric.ValueChanged += OnYearItemChecked;
-            WeekdayStepStartCombo.SelectedIndexChanged += OnSecondItemsChanged;
-            dayIntervalDayOfMonthRadio.CheckedChanged += OnMinuteRangeChanged;
-            dayIntervalDayOfMonthNumeric.ValueChanged += OnMonthItemsChanged;
-            dayIntervalDayOfMonthCombo.SelectedIndexChanged += OnYearItemsChanged;
-            WeekdayListRadio.CheckedChanged += OnSecondStepValueChanged;
-            dayOfWeekList.ItemCheck += OnHourListItemCheck;
-            DayOfMonthListRadio.CheckedChanged += OnMonthRangeChanged;
-            dayOfMonthList.ItemCheck += OnYearListItemCheck;
-            LastDayRadio.CheckedChanged += OnYearRangeChanged;
-            dayLastWeekdayRadio.CheckedChanged += OnHourValueChanged;
-            dayLastDayOfWeekRadio.CheckedChanged += OnMinuteValueChanged;
-            dayLastDayOfWeekCombo.SelectedIndexChanged += OnMonthValueChanged;
-            dayBeforeEndMonthRadio.CheckedChanged += OnSecondValueChanged;
-            dayBeforeEndMonthNumeric.ValueChanged += OnYearValueChanged;
-            dayNearestWeekdayRadio.CheckedChanged += OnHourRangeChanged;
-            dayNearestWeekdayNumeric.ValueChanged += OnHourLabelValueChanged;
-            dayNthDayOfMonthRadio.CheckedChanged += OnMinuteValueRangeChanged;
-            dayNthDayOfMonthOccurrenceCombo.SelectedIndexChanged += OnMonthStartValueChanged;
-            dayNthDayOfMonthDayCombo.SelectedIndexChanged += OnSecondRangeChanged;
+            dayEveryDayRadio.CheckedChanged += OnDayEveryDayChecked;
+            dayIntervalDayOfWeekRadio.CheckedChanged += OnDayIntervalDayOfWeekChecked;
+            dayIntervalDayOfWeekNumeric.ValueChanged += OnDayIntervalDayOfWeekStepChanged;
+            WeekdayStepStartCombo.SelectedIndexChanged += OnDayIntervalDayOfWeekStartChanged;
+            dayIntervalDayOfMonthRadio.CheckedChanged += OnDayIntervalDayOfMonthChecked;
+            dayIntervalDayOfMonthNumeric.ValueChanged += OnDayIntervalDayOfMonthStepChanged;
+            dayIntervalDayOfMonthCombo.SelectedIndexChanged += OnDayIntervalDayOfMonthStartChanged;
+            WeekdayListRadio.CheckedChanged += OnDaySpecificDayOfWeekChecked;
+            dayOfWeekList.ItemCheck += OnDayOfWeekItemCheck;
+            DayOfMonthListRadio.CheckedChanged += OnDaySpecificDayOfMonthChecked;
+            dayOfMonthList.ItemCheck += OnDayOfMonthItemCheck;
+            LastDayRadio.CheckedChanged += OnDayLastDayChecked;
+            dayLastWeekdayRadio.CheckedChanged += OnDayLastWeekdayChecked;
+            dayLastDayOfWeekRadio.CheckedChanged += OnDayLastDayOfWeekChecked;
+            dayLastDayOfWeekCombo.SelectedIndexChanged += OnDayLastDayOfWeekDayChanged;
+            dayBeforeEndMonthRadio.CheckedChanged += OnDayBeforeEndMonthChecked;
+            dayBeforeEndMonthNumeric.ValueChanged += OnDayBeforeEndMonthValueChanged;
+            dayNearestWeekdayRadio.CheckedChanged += OnDayNearestWeekdayChecked;
+            dayNearestWeekdayNumeric.ValueChanged += OnDayNearestWeekdayValueChanged;
+            dayNthDayOfMonthRadio.CheckedChanged += OnDayNthDayOfMonthChecked;
+            dayNthDayOfMonthOccurrenceCombo.SelectedIndexChanged += OnDayNthOccurrenceChanged;
+            dayNthDayOfMonthDayCombo.SelectedIndexChanged += OnDayNthDayChanged;
             // Setting SelectedIndex raises SelectedIndexChanged only when the index actually
             // changes. Because the handlers are already attached, these defaults run them.
             WeekdayStepStartCombo.SelectedIndex = 0;

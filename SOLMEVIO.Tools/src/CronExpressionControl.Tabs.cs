@@ -755,10 +755,10 @@ namespace SOLMEVIO.Tools
 			this.yearIntervalStartNumeric.ValueChanged += OnYearStartChanged;
 			this.yearIntervalNumeric.ValueChanged += OnYearStepChanged;
 			this.yearSpecificRadio.CheckedChanged += OnYearListChecked;
-			this.yearSpecificList.ItemCheck += HandleItemCheck;
-			this.yearRangeRadio.CheckedChanged += HandleSettingsChanged;
-			this.yearRangeStartNumeric.ValueChanged += HandleOptionChanged;
-			this.yearRangeEndNumeric.ValueChanged += HandleInputChanged;
+			this.yearSpecificList.ItemCheck += OnYearItemCheck;
+			this.yearRangeRadio.CheckedChanged += OnYearRangeChecked;
+			this.yearRangeStartNumeric.ValueChanged += OnYearRangeStartChanged;
+			this.yearRangeEndNumeric.ValueChanged += OnYearRangeEndChanged;
 			// The list holds the current year through 100 years later, 101 entries in ascending
 			// order.
 			this.yearSpecificList.Items.Clear();
@@ -936,115 +936,115 @@ namespace SOLMEVIO.Tools
 		}
 		
 		#region 事件处理方法
-		private void OnHourItemsChanged(object sender, EventArgs e)
+		private void OnDayEveryDayChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnMinuteItemsChanged(object sender, EventArgs e)
+		private void OnDayIntervalDayOfWeekChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnYearItemChecked(object sender, EventArgs e)
+		private void OnDayIntervalDayOfWeekStepChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnSecondItemsChanged(object sender, EventArgs e)
+		private void OnDayIntervalDayOfWeekStartChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnMinuteRangeChanged(object sender, EventArgs e)
+		private void OnDayIntervalDayOfMonthChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnMonthItemsChanged(object sender, EventArgs e)
+		private void OnDayIntervalDayOfMonthStepChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnYearItemsChanged(object sender, EventArgs e)
+		private void OnDayIntervalDayOfMonthStartChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnSecondStepValueChanged(object sender, EventArgs e)
+		private void OnDaySpecificDayOfWeekChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnHourListItemCheck(object sender, ItemCheckEventArgs e)
+		private void OnDayOfWeekItemCheck(object sender, ItemCheckEventArgs e)
 		{
 			// ItemCheck 在值改变之前触发，需要延迟调用
 			this.BeginInvoke(new Action(SyncExpressionFromControls));
 		}
 
-		private void OnMonthRangeChanged(object sender, EventArgs e)
+		private void OnDaySpecificDayOfMonthChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnYearListItemCheck(object sender, ItemCheckEventArgs e)
+		private void OnDayOfMonthItemCheck(object sender, ItemCheckEventArgs e)
 		{
 			// ItemCheck 在值改变之前触发，需要延迟调用
 			this.BeginInvoke(new Action(SyncExpressionFromControls));
 		}
 
-		private void OnYearRangeChanged(object sender, EventArgs e)
+		private void OnDayLastDayChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnHourValueChanged(object sender, EventArgs e)
+		private void OnDayLastWeekdayChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnMinuteValueChanged(object sender, EventArgs e)
+		private void OnDayLastDayOfWeekChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnMonthValueChanged(object sender, EventArgs e)
+		private void OnDayLastDayOfWeekDayChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnSecondValueChanged(object sender, EventArgs e)
+		private void OnDayBeforeEndMonthChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnYearValueChanged(object sender, EventArgs e)
+		private void OnDayBeforeEndMonthValueChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnHourRangeChanged(object sender, EventArgs e)
+		private void OnDayNearestWeekdayChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnHourLabelValueChanged(object sender, EventArgs e)
+		private void OnDayNearestWeekdayValueChanged(object sender, EventArgs e)
 		{
 			this.dayRangeLabel.Text = GetOrdinalSuffix((int)this.dayNearestWeekdayNumeric.Value);
 			SyncExpressionFromControls();
 		}
 
-		private void OnMinuteValueRangeChanged(object sender, EventArgs e)
+		private void OnDayNthDayOfMonthChecked(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnMonthStartValueChanged(object sender, EventArgs e)
+		private void OnDayNthOccurrenceChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
 
-		private void OnSecondRangeChanged(object sender, EventArgs e)
+		private void OnDayNthDayChanged(object sender, EventArgs e)
 		{
 			SyncExpressionFromControls();
 		}
