@@ -199,7 +199,7 @@ namespace SOLMEVIO.Tools
                     ParseHour();
 
                 if (dayEveryDayRadio != null)
-                    LoadExpressionIntoControls();
+                    ParseDay();
 
                 if (monthEveryRadio != null)
                     ParseMonth();
@@ -451,7 +451,7 @@ namespace SOLMEVIO.Tools
             InitializeSeconds();
             InitializeMinutes();
             InitializeHours();
-            InitializeControls();
+            InitializeDays();
             InitializeMonths();
             InitializeYears();
         }
@@ -485,7 +485,7 @@ namespace SOLMEVIO.Tools
 
                 cronExpression.Minute = BuildMinuteExpression(); // Update minute from UI
                 cronExpression.Hour = BuildHourExpression(); // Update hour from UI
-                BuildCronExpression();
+                BuildDayExpression();
                 cronExpression.Month = BuildMonthExpression(); // Update month from UI
 
                 // Set year field only for 7-position format

@@ -56,7 +56,7 @@ public partial class CronExpressionControl : UserControl
     /// missing day-of-month counts as "?" and a missing day-of-week as "*". The branches run in
     /// order and the first match wins, so day-of-month forms take priority over day-of-week forms.
     /// </summary>
-    private void LoadExpressionIntoControls()
+    private void ParseDay()
     {
         string dayOfMonth;
         dayOfMonth = cronExpression.DayOfMonth?.Trim() ?? "?";

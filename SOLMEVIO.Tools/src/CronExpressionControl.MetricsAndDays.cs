@@ -565,7 +565,7 @@ namespace SOLMEVIO.Tools
         /// <summary>
         /// Sets up the various controls
         /// </summary>
-        private void InitializeControls()
+        private void InitializeDays()
         {
             // Hooks every option on the Days page to a change handler. The handlers are attached
             // before the selections below are set, so those assignments already raise the events.
@@ -601,7 +601,7 @@ namespace SOLMEVIO.Tools
             // Clearing first means running this again still leaves exactly 31 entries. Clear also
             // drops the selection, which is set back to the first entry after the loop.
             dayIntervalDayOfMonthCombo.Items.Clear();
-            // The entry at index i - 1 is day i. BuildCronExpression adds 1 back to the selected
+            // The entry at index i - 1 is day i. BuildDayExpression adds 1 back to the selected
             // index.
             for (int i = 1; i <= 31; i++)
             {
@@ -636,7 +636,7 @@ namespace SOLMEVIO.Tools
             dayOfMonthList.Items.Clear();
             for (int i = 1; i <= 31; i++)
             {
-                // Items are two-digit text, "01" to "31". BuildCronExpression reads them back with
+                // Items are two-digit text, "01" to "31". BuildDayExpression reads them back with
                 // int.Parse, so "07" becomes 7. Any new format must still parse as an integer.
                 dayOfMonthList.Items.Add(i.ToString("00"));
             }
@@ -644,7 +644,7 @@ namespace SOLMEVIO.Tools
         }
 
         //Prepare Cron Expression for the Days Tab
-        private void BuildCronExpression()
+        private void BuildDayExpression()
         {
             // The radios are tested in this order, and the first checked one decides both day
             // fields. Every path leaves at least one of DayOfMonth and DayOfWeek as "?", since
