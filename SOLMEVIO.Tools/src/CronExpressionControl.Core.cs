@@ -74,7 +74,7 @@ namespace SOLMEVIO.Tools
             {
                 translator = new CronTranslator();
 
-                // The secondary translator combo box is checked separately inside
+                // The translator combo box is checked separately inside
                 // PopulateComboBoxes.
                 if (formatComboBox != null && formatLabel != null)
                 {
@@ -275,23 +275,23 @@ namespace SOLMEVIO.Tools
             // handler.
             formatComboBox.SelectedIndexChanged += new EventHandler(this.HandleFormatChanged);
 
-            if (secondaryFormatComboBox == null)
+            if (translatorComboBox == null)
                 return;
 
-            secondaryFormatComboBox.Items.Clear();
+            translatorComboBox.Items.Clear();
             // Item order must match HandleTranslatorChanged. Index 0 and any unmatched index,
             // including -1, use CreateDefault.
-            secondaryFormatComboBox.Items.Add("Built-in Translator");
-            secondaryFormatComboBox.Items.Add("CronExpressionDescriptor (Default)");
-            secondaryFormatComboBox.Items.Add("CronExpressionDescriptor (Verbose)");
-            secondaryFormatComboBox.Items.Add("CronExpressionDescriptor (24-hour)");
-            secondaryFormatComboBox.SelectedIndex = 0;
-            secondaryFormatComboBox.SelectedIndexChanged += new EventHandler(this.HandleTranslatorChanged);
+            translatorComboBox.Items.Add("Built-in Translator");
+            translatorComboBox.Items.Add("CronExpressionDescriptor (Default)");
+            translatorComboBox.Items.Add("CronExpressionDescriptor (Verbose)");
+            translatorComboBox.Items.Add("CronExpressionDescriptor (24-hour)");
+            translatorComboBox.SelectedIndex = 0;
+            translatorComboBox.SelectedIndexChanged += new EventHandler(this.HandleTranslatorChanged);
         }
 
         private void HandleTranslatorChanged(object? sender, EventArgs ag)
         {
-            translator = secondaryFormatComboBox.SelectedIndex switch
+            translator = translatorComboBox.SelectedIndex switch
             {
                 1 => CronTranslatorFactory.CreateDescriptor(),
                 2 => CronTranslatorFactory.CreateVerboseDescriptor(),
@@ -406,10 +406,10 @@ namespace SOLMEVIO.Tools
                 formatLabel.Visible = showFormatSelector;
             }
 
-            if (secondaryFormatComboBox != null && secondaryFormatLabel != null)
+            if (translatorComboBox != null && translatorLabel != null)
             {
-                secondaryFormatComboBox.Visible = showTranslatorSelector;
-                secondaryFormatLabel.Visible = showTranslatorSelector;
+                translatorComboBox.Visible = showTranslatorSelector;
+                translatorLabel.Visible = showTranslatorSelector;
             }
         }
 

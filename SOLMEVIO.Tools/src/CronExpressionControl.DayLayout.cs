@@ -36,9 +36,9 @@ namespace SOLMEVIO.Tools
         {
             get => LayoutSettings.DayIntervalDayOfWeekComboX;
             // The X, width and Y of the day-of-week interval combo all act on
-            // WeekdayStepStartCombo. Pointing one of these setters at another field means changing
+            // dayIntervalDayOfWeekCombo. Pointing one of these setters at another field means changing
             // all three together, or the combo's settings end up split across controls.
-            set { LayoutSettings.DayIntervalDayOfWeekComboX = value; SetLeft(WeekdayStepStartCombo, value); }
+            set { LayoutSettings.DayIntervalDayOfWeekComboX = value; SetLeft(dayIntervalDayOfWeekCombo, value); }
         }
 
         /// <summary>Gets or sets the width of the day-of-week interval ComboBox control on the Day tab.</summary>
@@ -51,7 +51,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.DayIntervalDayOfWeekComboWidth;
             // No range check is made, so zero or negative widths are stored and passed to SetWidth
             // unchanged.
-            set { LayoutSettings.DayIntervalDayOfWeekComboWidth = value; SetWidth(WeekdayStepStartCombo, value); }
+            set { LayoutSettings.DayIntervalDayOfWeekComboWidth = value; SetWidth(dayIntervalDayOfWeekCombo, value); }
         }
 
         /// <summary>Gets or sets the Y position of the day-of-week interval ComboBox on the Day tab.</summary>
@@ -63,10 +63,10 @@ namespace SOLMEVIO.Tools
         {
             get => LayoutSettings.DayIntervalDayOfWeekComboY;
             // Point is a struct, so Location has to be replaced as a whole. The current X is
-            // copied in so that only Y changes. If WeekdayStepStartCombo is not a ComboBox, for
+            // copied in so that only Y changes. If dayIntervalDayOfWeekCombo is not a ComboBox, for
             // example null before the tab is built, the pattern fails and only the setting is
             // saved.
-            set { LayoutSettings.DayIntervalDayOfWeekComboY = value; if (WeekdayStepStartCombo is ComboBox c) c.Location = new Point(c.Location.X, value); }
+            set { LayoutSettings.DayIntervalDayOfWeekComboY = value; if (dayIntervalDayOfWeekCombo is ComboBox c) c.Location = new Point(c.Location.X, value); }
         }
 
         /// <summary>Gets or sets the X position of the interval day-of-month label on the Day tab.</summary>
@@ -91,7 +91,7 @@ namespace SOLMEVIO.Tools
         {
             get => LayoutSettings.DayIntervalDayOfMonthComboX;
             // The combo is moved through SetLeft on dayIntervalDayOfMonthCombo, while its
-            // day-of-week counterpart uses WeekdayStepStartCombo. Each property writes to its own
+            // day-of-week counterpart uses dayIntervalDayOfWeekCombo. Each property writes to its own
             // field.
             set { LayoutSettings.DayIntervalDayOfMonthComboX = value; SetLeft(dayIntervalDayOfMonthCombo, value); }
         }

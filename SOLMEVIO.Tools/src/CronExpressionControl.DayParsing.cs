@@ -85,7 +85,7 @@ public partial class CronExpressionControl : UserControl
         // Last day of the month
         else if (dayOfMonth == "L")
         {
-            LastDayRadio.Checked = true;
+            dayLastDayRadio.Checked = true;
         }
         // Days before the end of the month (e.g., "L-3")
         else if (dayOfMonth.StartsWith("L-"))
@@ -144,8 +144,8 @@ public partial class CronExpressionControl : UserControl
             if (int.TryParse(stepParts[0], out int dowStart))
             {
                 int dayIndex = ToInternalValue(dowStart);
-                if (dayIndex >= 0 && dayIndex < WeekdayStepStartCombo.Items.Count)
-                    WeekdayStepStartCombo.SelectedIndex = dayIndex;
+                if (dayIndex >= 0 && dayIndex < dayIntervalDayOfWeekCombo.Items.Count)
+                    dayIntervalDayOfWeekCombo.SelectedIndex = dayIndex;
             }
             if (int.TryParse(stepParts[1], out int interval) && interval >= 1 && interval <= 7)
                 dayIntervalDayOfWeekNumeric.Value = interval;
@@ -164,7 +164,7 @@ public partial class CronExpressionControl : UserControl
         // Range of weekdays - handle ranges like "MON-FRI" or "1-5"
         else if (dayOfWeek.Contains("-") && !dayOfWeek.Contains(","))
         {
-            WeekdayListRadio.Checked = true;
+            daySpecificDayOfWeekRadio.Checked = true;
             // Clear all checkboxes first
             for (int i = 0; i < dayOfWeekList.Items.Count; ++i)
             {
@@ -208,7 +208,7 @@ public partial class CronExpressionControl : UserControl
         // List of weekdays (specific days)
         else if (dayOfWeek.Contains(",") || dayOfWeek != "*" && dayOfWeek != "?" && (int.TryParse(dayOfWeek, out _) || ParseDayName(dayOfWeek) >= 0))
         {
-            WeekdayListRadio.Checked = true;
+            daySpecificDayOfWeekRadio.Checked = true;
 
             // Clear all checkboxes first
             for (int i = 0; i < dayOfWeekList.Items.Count; ++i)
@@ -238,7 +238,7 @@ public partial class CronExpressionControl : UserControl
         // List of days of the month
         else if (dayOfMonth.Contains(",") || dayOfMonth != "?" && dayOfMonth != "*" && int.TryParse(dayOfMonth, out _))
         {
-            DayOfMonthListRadio.Checked = true;
+            daySpecificDayOfMonthRadio.Checked = true;
 
             // Clear all checkboxes first
             for (int i = 0; i < dayOfMonthList.Items.Count; ++i)

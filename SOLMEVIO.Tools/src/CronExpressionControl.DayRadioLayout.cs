@@ -73,10 +73,10 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DaySpecificDayOfWeekRadioY = value;
-            // The "Specific weekday" Y, X and width properties all act on WeekdayListRadio. The
+            // The "Specific weekday" Y, X and width properties all act on daySpecificDayOfWeekRadio. The
             // list of weekdays beside it is dayOfWeekList and has its own Y property.
-            if (WeekdayListRadio is not null)
-                WeekdayListRadio.Location = new Point(WeekdayListRadio.Location.X, value);
+            if (daySpecificDayOfWeekRadio is not null)
+                daySpecificDayOfWeekRadio.Location = new Point(daySpecificDayOfWeekRadio.Location.X, value);
         }
     }
 
@@ -111,10 +111,10 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DaySpecificDayOfMonthRadioY = value;
-            // The "Specific day of month" option is DayOfMonthListRadio. Its list is
+            // The "Specific day of month" option is daySpecificDayOfMonthRadio. Its list is
             // dayOfMonthList, which is moved separately by DaySpecificDayOfMonthListY.
-            if (DayOfMonthListRadio is not null)
-                DayOfMonthListRadio.Location = new Point(DayOfMonthListRadio.Location.X, value);
+            if (daySpecificDayOfMonthRadio is not null)
+                daySpecificDayOfMonthRadio.Location = new Point(daySpecificDayOfMonthRadio.Location.X, value);
         }
     }
 
@@ -149,10 +149,10 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DayLastDayRadioY = value;
-            // LastDayRadio is the "Last day of month" option. It is a different control from
+            // dayLastDayRadio is the "Last day of month" option. It is a different control from
             // dayLastWeekdayRadio and dayLastDayOfWeekRadio.
-            if (LastDayRadio is not null)
-                LastDayRadio.Location = new Point(LastDayRadio.Location.X, value);
+            if (dayLastDayRadio is not null)
+                dayLastDayRadio.Location = new Point(dayLastDayRadio.Location.X, value);
         }
     }
 
@@ -514,9 +514,9 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DaySpecificDayOfWeekRadioWidth = value;
-            // This is the same WeekdayListRadio used by DaySpecificDayOfWeekRadioY and
+            // This is the same daySpecificDayOfWeekRadio used by DaySpecificDayOfWeekRadioY and
             // DaySpecificDayOfWeekRadioX.
-            SetWidth(WeekdayListRadio, value);
+            SetWidth(daySpecificDayOfWeekRadio, value);
         }
     }
 
@@ -533,9 +533,9 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DaySpecificDayOfMonthRadioWidth = value;
-            // This is the same DayOfMonthListRadio moved by the "Specific day of month" Y and X
+            // This is the same daySpecificDayOfMonthRadio moved by the "Specific day of month" Y and X
             // properties.
-            SetWidth(DayOfMonthListRadio, value);
+            SetWidth(daySpecificDayOfMonthRadio, value);
         }
     }
 
@@ -552,7 +552,7 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DayLastDayRadioWidth = value;
-            SetWidth(LastDayRadio, value);
+            SetWidth(dayLastDayRadio, value);
         }
     }
 
@@ -720,10 +720,10 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DaySpecificDayOfWeekRadioX = value;
-            // This shares WeekdayListRadio with DaySpecificDayOfWeekRadioY. The two setters each
+            // This shares daySpecificDayOfWeekRadio with DaySpecificDayOfWeekRadioY. The two setters each
             // replace one coordinate of the current Location.
-            if (WeekdayListRadio is not null)
-                WeekdayListRadio.Location = new Point(value, WeekdayListRadio.Location.Y);
+            if (daySpecificDayOfWeekRadio is not null)
+                daySpecificDayOfWeekRadio.Location = new Point(value, daySpecificDayOfWeekRadio.Location.Y);
         }
     }
 
@@ -740,8 +740,8 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DaySpecificDayOfMonthRadioX = value;
-            if (DayOfMonthListRadio is not null)
-                DayOfMonthListRadio.Location = new Point(value, DayOfMonthListRadio.Location.Y);
+            if (daySpecificDayOfMonthRadio is not null)
+                daySpecificDayOfMonthRadio.Location = new Point(value, daySpecificDayOfMonthRadio.Location.Y);
         }
     }
 
@@ -758,10 +758,10 @@ public partial class CronExpressionControl : UserControl
         set
         {
             LayoutSettings.DayLastDayRadioX = value;
-            // Only X changes. The Y kept is whatever LastDayRadio has now, which may have been set
+            // Only X changes. The Y kept is whatever dayLastDayRadio has now, which may have been set
             // by DayLastDayRadioY or by the designer.
-            if (LastDayRadio is not null)
-                LastDayRadio.Location = new Point(value, LastDayRadio.Location.Y);
+            if (dayLastDayRadio is not null)
+                dayLastDayRadio.Location = new Point(value, dayLastDayRadio.Location.Y);
         }
     }
 

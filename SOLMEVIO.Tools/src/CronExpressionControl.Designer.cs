@@ -57,32 +57,32 @@ namespace SOLMEVIO.Tools
             this.dayIntervalDayOfWeekRadio = new RadioButton();
             this.dayIntervalDayOfWeekNumeric = new NumericUpDown();
             this.dayIntervalDayOfWeekLabel = new Label();
-            this.WeekdayStepStartCombo = new ComboBox();
+            this.dayIntervalDayOfWeekCombo = new ComboBox();
             this.dayIntervalDayOfMonthRadio = new RadioButton();
             this.dayIntervalDayOfMonthNumeric = new NumericUpDown();
             this.dayIntervalDayOfMonthLabel = new Label();
             this.dayIntervalDayOfMonthCombo = new ComboBox();
-            this.dayOfWeekListLabel = new Label();
-            this.WeekdayListRadio = new RadioButton();
+            this.dayIntervalDayOfMonthEndLabel = new Label();
+            this.daySpecificDayOfWeekRadio = new RadioButton();
             this.dayOfWeekList = new CheckedListBox();
-            this.DayOfMonthListRadio = new RadioButton();
+            this.daySpecificDayOfMonthRadio = new RadioButton();
             this.dayOfMonthList = new CheckedListBox();
-            this.LastDayRadio = new RadioButton();
+            this.dayLastDayRadio = new RadioButton();
             this.dayLastWeekdayRadio = new RadioButton();
             this.dayLastDayOfWeekRadio = new RadioButton();
             this.dayLastDayOfWeekCombo = new ComboBox();
-            this.dayMonthLabel = new Label();
+            this.dayLastDayOfWeekLabel = new Label();
             this.dayBeforeEndMonthRadio = new RadioButton();
             this.dayBeforeEndMonthNumeric = new NumericUpDown();
-            this.dayRangeStartLabel = new Label();
+            this.dayBeforeEndMonthLabel = new Label();
             this.dayNearestWeekdayRadio = new RadioButton();
             this.dayNearestWeekdayNumeric = new NumericUpDown();
-            this.dayRangeLabel = new Label();
-            this.dayRangeEndLabel = new Label();
+            this.dayNearestWeekdayOrdinalLabel = new Label();
+            this.dayNearestWeekdayLabel = new Label();
             this.dayNthDayOfMonthRadio = new RadioButton();
             this.dayNthDayOfMonthOccurrenceCombo = new ComboBox();
             this.dayNthDayOfMonthDayCombo = new ComboBox();
-            this.dayLastLabel = new Label();
+            this.dayNthDayOfMonthLabel = new Label();
             this.monthTab = new TabPage();
             this.monthEveryRadio = new RadioButton();
             this.monthIntervalRadio = new RadioButton();
@@ -114,8 +114,8 @@ namespace SOLMEVIO.Tools
             this.optionsPanel = new Panel();
             this.formatComboBox = new ComboBox();
             this.formatLabel = new Label();
-            this.secondaryFormatComboBox = new ComboBox();
-            this.secondaryFormatLabel = new Label();
+            this.translatorComboBox = new ComboBox();
+            this.translatorLabel = new Label();
             this.parseButton = new Button();
 
             this.mainTabControl.SuspendLayout();
@@ -653,32 +653,32 @@ namespace SOLMEVIO.Tools
             this.dayTab.Controls.Add(this.dayIntervalDayOfWeekRadio);
             this.dayTab.Controls.Add(this.dayIntervalDayOfWeekNumeric);
             this.dayTab.Controls.Add(this.dayIntervalDayOfWeekLabel);
-            this.dayTab.Controls.Add(this.WeekdayStepStartCombo);
+            this.dayTab.Controls.Add(this.dayIntervalDayOfWeekCombo);
             this.dayTab.Controls.Add(this.dayIntervalDayOfMonthRadio);
             this.dayTab.Controls.Add(this.dayIntervalDayOfMonthNumeric);
             this.dayTab.Controls.Add(this.dayIntervalDayOfMonthLabel);
             this.dayTab.Controls.Add(this.dayIntervalDayOfMonthCombo);
-            this.dayTab.Controls.Add(this.dayOfWeekListLabel);
-            this.dayTab.Controls.Add(this.WeekdayListRadio);
+            this.dayTab.Controls.Add(this.dayIntervalDayOfMonthEndLabel);
+            this.dayTab.Controls.Add(this.daySpecificDayOfWeekRadio);
             this.dayTab.Controls.Add(this.dayOfWeekList);
-            this.dayTab.Controls.Add(this.DayOfMonthListRadio);
+            this.dayTab.Controls.Add(this.daySpecificDayOfMonthRadio);
             this.dayTab.Controls.Add(this.dayOfMonthList);
-            this.dayTab.Controls.Add(this.LastDayRadio);
+            this.dayTab.Controls.Add(this.dayLastDayRadio);
             this.dayTab.Controls.Add(this.dayLastWeekdayRadio);
             this.dayTab.Controls.Add(this.dayLastDayOfWeekRadio);
             this.dayTab.Controls.Add(this.dayLastDayOfWeekCombo);
-            this.dayTab.Controls.Add(this.dayMonthLabel);
+            this.dayTab.Controls.Add(this.dayLastDayOfWeekLabel);
             this.dayTab.Controls.Add(this.dayBeforeEndMonthRadio);
             this.dayTab.Controls.Add(this.dayBeforeEndMonthNumeric);
-            this.dayTab.Controls.Add(this.dayRangeStartLabel);
+            this.dayTab.Controls.Add(this.dayBeforeEndMonthLabel);
             this.dayTab.Controls.Add(this.dayNearestWeekdayRadio);
             this.dayTab.Controls.Add(this.dayNearestWeekdayNumeric);
-            this.dayTab.Controls.Add(this.dayRangeLabel);
-            this.dayTab.Controls.Add(this.dayRangeEndLabel);
+            this.dayTab.Controls.Add(this.dayNearestWeekdayOrdinalLabel);
+            this.dayTab.Controls.Add(this.dayNearestWeekdayLabel);
             this.dayTab.Controls.Add(this.dayNthDayOfMonthRadio);
             this.dayTab.Controls.Add(this.dayNthDayOfMonthOccurrenceCombo);
             this.dayTab.Controls.Add(this.dayNthDayOfMonthDayCombo);
-            this.dayTab.Controls.Add(this.dayLastLabel);
+            this.dayTab.Controls.Add(this.dayNthDayOfMonthLabel);
             this.dayTab.Location = new System.Drawing.Point(4, 24);
             this.dayTab.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.dayTab.Name = "tabDay";
@@ -739,9 +739,9 @@ namespace SOLMEVIO.Tools
             // 
             // cbDayIntervalStart
             // 
-            this.WeekdayStepStartCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.WeekdayStepStartCombo.FormattingEnabled = true;
-            this.WeekdayStepStartCombo.Items.AddRange(new object[] {
+            this.dayIntervalDayOfWeekCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.dayIntervalDayOfWeekCombo.FormattingEnabled = true;
+            this.dayIntervalDayOfWeekCombo.Items.AddRange(new object[] {
             "Sunday",
             "Monday",
             "Tuesday",
@@ -749,10 +749,10 @@ namespace SOLMEVIO.Tools
             "Thursday",
             "Friday",
             "Saturday"});
-            this.WeekdayStepStartCombo.Location = new System.Drawing.Point(210, 20);
-            this.WeekdayStepStartCombo.Name = "cbDayIntervalStart";
-            this.WeekdayStepStartCombo.Size = new System.Drawing.Size(100, 23);
-            this.WeekdayStepStartCombo.TabIndex = 4;
+            this.dayIntervalDayOfWeekCombo.Location = new System.Drawing.Point(210, 20);
+            this.dayIntervalDayOfWeekCombo.Name = "cbDayIntervalStart";
+            this.dayIntervalDayOfWeekCombo.Size = new System.Drawing.Size(100, 23);
+            this.dayIntervalDayOfWeekCombo.TabIndex = 4;
             // 
             // rbDayIntervalDom
             // 
@@ -804,20 +804,20 @@ namespace SOLMEVIO.Tools
             // 
             // lblDayIntervalDomEnd
             // 
-            this.dayOfWeekListLabel.Location = new System.Drawing.Point(275, 45);
-            this.dayOfWeekListLabel.Name = "lblDayIntervalDomEnd";
-            this.dayOfWeekListLabel.Size = new System.Drawing.Size(84, 18);
-            this.dayOfWeekListLabel.TabIndex = 9;
-            this.dayOfWeekListLabel.Text = "of the month";
+            this.dayIntervalDayOfMonthEndLabel.Location = new System.Drawing.Point(275, 45);
+            this.dayIntervalDayOfMonthEndLabel.Name = "lblDayIntervalDomEnd";
+            this.dayIntervalDayOfMonthEndLabel.Size = new System.Drawing.Size(84, 18);
+            this.dayIntervalDayOfMonthEndLabel.TabIndex = 9;
+            this.dayIntervalDayOfMonthEndLabel.Text = "of the month";
             // 
             // rbDaySpecificWeekday
             // 
-            this.WeekdayListRadio.Location = new System.Drawing.Point(15, 66);
-            this.WeekdayListRadio.Name = "rbDaySpecificWeekday";
-            this.WeekdayListRadio.Size = new System.Drawing.Size(400, 18);
-            this.WeekdayListRadio.TabIndex = 10;
-            this.WeekdayListRadio.Text = "Specific day of the week (choose one or many)";
-            this.WeekdayListRadio.UseVisualStyleBackColor = true;
+            this.daySpecificDayOfWeekRadio.Location = new System.Drawing.Point(15, 66);
+            this.daySpecificDayOfWeekRadio.Name = "rbDaySpecificWeekday";
+            this.daySpecificDayOfWeekRadio.Size = new System.Drawing.Size(400, 18);
+            this.daySpecificDayOfWeekRadio.TabIndex = 10;
+            this.daySpecificDayOfWeekRadio.Text = "Specific day of the week (choose one or many)";
+            this.daySpecificDayOfWeekRadio.UseVisualStyleBackColor = true;
             // 
             // clbDayOfWeek
             // 
@@ -840,12 +840,12 @@ namespace SOLMEVIO.Tools
             // 
             // rbDaySpecificDom
             // 
-            this.DayOfMonthListRadio.Location = new System.Drawing.Point(15, 113);
-            this.DayOfMonthListRadio.Name = "rbDaySpecificDom";
-            this.DayOfMonthListRadio.Size = new System.Drawing.Size(400, 18);
-            this.DayOfMonthListRadio.TabIndex = 12;
-            this.DayOfMonthListRadio.Text = "Specific day of month (choose one or many)";
-            this.DayOfMonthListRadio.UseVisualStyleBackColor = true;
+            this.daySpecificDayOfMonthRadio.Location = new System.Drawing.Point(15, 113);
+            this.daySpecificDayOfMonthRadio.Name = "rbDaySpecificDom";
+            this.daySpecificDayOfMonthRadio.Size = new System.Drawing.Size(400, 18);
+            this.daySpecificDayOfMonthRadio.TabIndex = 12;
+            this.daySpecificDayOfMonthRadio.Text = "Specific day of month (choose one or many)";
+            this.daySpecificDayOfMonthRadio.UseVisualStyleBackColor = true;
             // 
             // clbDayOfMonth
             // 
@@ -860,12 +860,12 @@ namespace SOLMEVIO.Tools
             // 
             // rbDayLastDay
             // 
-            this.LastDayRadio.Location = new System.Drawing.Point(15, 212);
-            this.LastDayRadio.Name = "rbDayLastDay";
-            this.LastDayRadio.Size = new System.Drawing.Size(400, 18);
-            this.LastDayRadio.TabIndex = 14;
-            this.LastDayRadio.Text = "On the last day of the month";
-            this.LastDayRadio.UseVisualStyleBackColor = true;
+            this.dayLastDayRadio.Location = new System.Drawing.Point(15, 212);
+            this.dayLastDayRadio.Name = "rbDayLastDay";
+            this.dayLastDayRadio.Size = new System.Drawing.Size(400, 18);
+            this.dayLastDayRadio.TabIndex = 14;
+            this.dayLastDayRadio.Text = "On the last day of the month";
+            this.dayLastDayRadio.UseVisualStyleBackColor = true;
             // 
             // rbDayLastWeekday
             // 
@@ -904,11 +904,11 @@ namespace SOLMEVIO.Tools
             // 
             // lblDayLastDow
             // 
-            this.dayMonthLabel.Location = new System.Drawing.Point(202, 252);
-            this.dayMonthLabel.Name = "lblDayLastDow";
-            this.dayMonthLabel.Size = new System.Drawing.Size(75, 18);
-            this.dayMonthLabel.TabIndex = 18;
-            this.dayMonthLabel.Text = "of the month";
+            this.dayLastDayOfWeekLabel.Location = new System.Drawing.Point(202, 252);
+            this.dayLastDayOfWeekLabel.Name = "lblDayLastDow";
+            this.dayLastDayOfWeekLabel.Size = new System.Drawing.Size(75, 18);
+            this.dayLastDayOfWeekLabel.TabIndex = 18;
+            this.dayLastDayOfWeekLabel.Text = "of the month";
             // 
             // rbDayBeforeEndMonth
             // 
@@ -943,11 +943,11 @@ namespace SOLMEVIO.Tools
             // 
             // lblDayBeforeEnd
             // 
-            this.dayRangeStartLabel.Location = new System.Drawing.Point(145, 277);
-            this.dayRangeStartLabel.Name = "lblDayBeforeEnd";
-            this.dayRangeStartLabel.Size = new System.Drawing.Size(200, 18);
-            this.dayRangeStartLabel.TabIndex = 21;
-            this.dayRangeStartLabel.Text = "day(s) before the end of the month";
+            this.dayBeforeEndMonthLabel.Location = new System.Drawing.Point(145, 277);
+            this.dayBeforeEndMonthLabel.Name = "lblDayBeforeEnd";
+            this.dayBeforeEndMonthLabel.Size = new System.Drawing.Size(200, 18);
+            this.dayBeforeEndMonthLabel.TabIndex = 21;
+            this.dayBeforeEndMonthLabel.Text = "day(s) before the end of the month";
             // 
             // rbDayNearestWeekday
             // 
@@ -982,19 +982,19 @@ namespace SOLMEVIO.Tools
             // 
             // lblDayNearestWeekdayOrdinal
             // 
-            this.dayRangeLabel.Location = new System.Drawing.Point(243, 299);
-            this.dayRangeLabel.Name = "lblDayNearestWeekdayOrdinal";
-            this.dayRangeLabel.Size = new System.Drawing.Size(25, 18);
-            this.dayRangeLabel.TabIndex = 24;
-            this.dayRangeLabel.Text = "st";
+            this.dayNearestWeekdayOrdinalLabel.Location = new System.Drawing.Point(243, 299);
+            this.dayNearestWeekdayOrdinalLabel.Name = "lblDayNearestWeekdayOrdinal";
+            this.dayNearestWeekdayOrdinalLabel.Size = new System.Drawing.Size(25, 18);
+            this.dayNearestWeekdayOrdinalLabel.TabIndex = 24;
+            this.dayNearestWeekdayOrdinalLabel.Text = "st";
             // 
             // lblDayNearestWeekday
             // 
-            this.dayRangeEndLabel.Location = new System.Drawing.Point(268, 299);
-            this.dayRangeEndLabel.Name = "lblDayNearestWeekday";
-            this.dayRangeEndLabel.Size = new System.Drawing.Size(82, 18);
-            this.dayRangeEndLabel.TabIndex = 25;
-            this.dayRangeEndLabel.Text = "of the month";
+            this.dayNearestWeekdayLabel.Location = new System.Drawing.Point(268, 299);
+            this.dayNearestWeekdayLabel.Name = "lblDayNearestWeekday";
+            this.dayNearestWeekdayLabel.Size = new System.Drawing.Size(82, 18);
+            this.dayNearestWeekdayLabel.TabIndex = 25;
+            this.dayNearestWeekdayLabel.Text = "of the month";
             // 
             // rbDayNthWeekday
             // 
@@ -1039,11 +1039,11 @@ namespace SOLMEVIO.Tools
             // 
             // lblDayNthWeekday
             // 
-            this.dayLastLabel.Location = new System.Drawing.Point(242, 324);
-            this.dayLastLabel.Name = "lblDayNthWeekday";
-            this.dayLastLabel.Size = new System.Drawing.Size(83, 18);
-            this.dayLastLabel.TabIndex = 29;
-            this.dayLastLabel.Text = "of the month";
+            this.dayNthDayOfMonthLabel.Location = new System.Drawing.Point(242, 324);
+            this.dayNthDayOfMonthLabel.Name = "lblDayNthWeekday";
+            this.dayNthDayOfMonthLabel.Size = new System.Drawing.Size(83, 18);
+            this.dayNthDayOfMonthLabel.TabIndex = 29;
+            this.dayNthDayOfMonthLabel.Text = "of the month";
             // 
             // tabMonth
             // 
@@ -1456,8 +1456,8 @@ namespace SOLMEVIO.Tools
             this.optionsPanel.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left)
                         | AnchorStyles.Right)));
             this.optionsPanel.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
-            this.optionsPanel.Controls.Add(this.secondaryFormatComboBox);
-            this.optionsPanel.Controls.Add(this.secondaryFormatLabel);
+            this.optionsPanel.Controls.Add(this.translatorComboBox);
+            this.optionsPanel.Controls.Add(this.translatorLabel);
             this.optionsPanel.Controls.Add(this.formatComboBox);
             this.optionsPanel.Controls.Add(this.formatLabel);
             this.optionsPanel.Location = new System.Drawing.Point(0, 0);
@@ -1487,22 +1487,22 @@ namespace SOLMEVIO.Tools
             // 
             // lblTranslator
             // 
-            this.secondaryFormatLabel.Location = new System.Drawing.Point(450, 8);
-            this.secondaryFormatLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.secondaryFormatLabel.Name = "lblTranslator";
-            this.secondaryFormatLabel.Size = new System.Drawing.Size(38, 15);
-            this.secondaryFormatLabel.TabIndex = 2;
-            this.secondaryFormatLabel.Text = "Style:";
+            this.translatorLabel.Location = new System.Drawing.Point(450, 8);
+            this.translatorLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.translatorLabel.Name = "lblTranslator";
+            this.translatorLabel.Size = new System.Drawing.Size(38, 15);
+            this.translatorLabel.TabIndex = 2;
+            this.translatorLabel.Text = "Style:";
             // 
             // cbTranslator
             // 
-            this.secondaryFormatComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.secondaryFormatComboBox.FormattingEnabled = true;
-            this.secondaryFormatComboBox.Location = new System.Drawing.Point(492, 3);
-            this.secondaryFormatComboBox.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            this.secondaryFormatComboBox.Name = "cbTranslator";
-            this.secondaryFormatComboBox.Size = new System.Drawing.Size(260, 23);
-            this.secondaryFormatComboBox.TabIndex = 3;
+            this.translatorComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.translatorComboBox.FormattingEnabled = true;
+            this.translatorComboBox.Location = new System.Drawing.Point(492, 3);
+            this.translatorComboBox.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.translatorComboBox.Name = "cbTranslator";
+            this.translatorComboBox.Size = new System.Drawing.Size(260, 23);
+            this.translatorComboBox.TabIndex = 3;
             // 
             // btnParse
             // 
@@ -1609,32 +1609,32 @@ namespace SOLMEVIO.Tools
         private RadioButton dayIntervalDayOfWeekRadio;
         private NumericUpDown dayIntervalDayOfWeekNumeric;
         private Label dayIntervalDayOfWeekLabel;
-        private ComboBox WeekdayStepStartCombo;
+        private ComboBox dayIntervalDayOfWeekCombo;
         private RadioButton dayIntervalDayOfMonthRadio;
         private NumericUpDown dayIntervalDayOfMonthNumeric;
         private Label dayIntervalDayOfMonthLabel;
         private ComboBox dayIntervalDayOfMonthCombo;
-        private Label dayOfWeekListLabel;
-        private RadioButton WeekdayListRadio;
+        private Label dayIntervalDayOfMonthEndLabel;
+        private RadioButton daySpecificDayOfWeekRadio;
         private CheckedListBox dayOfWeekList;
-        private RadioButton DayOfMonthListRadio;
+        private RadioButton daySpecificDayOfMonthRadio;
         private CheckedListBox dayOfMonthList;
-        private RadioButton LastDayRadio;
+        private RadioButton dayLastDayRadio;
         private RadioButton dayLastWeekdayRadio;
         private RadioButton dayLastDayOfWeekRadio;
         private ComboBox dayLastDayOfWeekCombo;
-        private Label dayMonthLabel;
+        private Label dayLastDayOfWeekLabel;
         private RadioButton dayBeforeEndMonthRadio;
         private NumericUpDown dayBeforeEndMonthNumeric;
-        private Label dayRangeStartLabel;
+        private Label dayBeforeEndMonthLabel;
         private RadioButton dayNearestWeekdayRadio;
         private NumericUpDown dayNearestWeekdayNumeric;
-        private Label dayRangeLabel;
-        private Label dayRangeEndLabel;
+        private Label dayNearestWeekdayOrdinalLabel;
+        private Label dayNearestWeekdayLabel;
         private RadioButton dayNthDayOfMonthRadio;
         private ComboBox dayNthDayOfMonthOccurrenceCombo;
         private ComboBox dayNthDayOfMonthDayCombo;
-        private Label dayLastLabel;
+        private Label dayNthDayOfMonthLabel;
         private TabPage monthTab;
         private RadioButton monthEveryRadio;
         private RadioButton monthIntervalRadio;
@@ -1666,8 +1666,8 @@ namespace SOLMEVIO.Tools
         private Panel optionsPanel;
         private ComboBox formatComboBox;
         private Label formatLabel;
-        private ComboBox secondaryFormatComboBox;
-        private Label secondaryFormatLabel;
+        private ComboBox translatorComboBox;
+        private Label translatorLabel;
         private Button parseButton;
 
         #endregion

@@ -572,15 +572,15 @@ namespace SOLMEVIO.Tools
             dayEveryDayRadio.CheckedChanged += OnDayEveryDayChecked;
             dayIntervalDayOfWeekRadio.CheckedChanged += OnDayIntervalDayOfWeekChecked;
             dayIntervalDayOfWeekNumeric.ValueChanged += OnDayIntervalDayOfWeekStepChanged;
-            WeekdayStepStartCombo.SelectedIndexChanged += OnDayIntervalDayOfWeekStartChanged;
+            dayIntervalDayOfWeekCombo.SelectedIndexChanged += OnDayIntervalDayOfWeekStartChanged;
             dayIntervalDayOfMonthRadio.CheckedChanged += OnDayIntervalDayOfMonthChecked;
             dayIntervalDayOfMonthNumeric.ValueChanged += OnDayIntervalDayOfMonthStepChanged;
             dayIntervalDayOfMonthCombo.SelectedIndexChanged += OnDayIntervalDayOfMonthStartChanged;
-            WeekdayListRadio.CheckedChanged += OnDaySpecificDayOfWeekChecked;
+            daySpecificDayOfWeekRadio.CheckedChanged += OnDaySpecificDayOfWeekChecked;
             dayOfWeekList.ItemCheck += OnDayOfWeekItemCheck;
-            DayOfMonthListRadio.CheckedChanged += OnDaySpecificDayOfMonthChecked;
+            daySpecificDayOfMonthRadio.CheckedChanged += OnDaySpecificDayOfMonthChecked;
             dayOfMonthList.ItemCheck += OnDayOfMonthItemCheck;
-            LastDayRadio.CheckedChanged += OnDayLastDayChecked;
+            dayLastDayRadio.CheckedChanged += OnDayLastDayChecked;
             dayLastWeekdayRadio.CheckedChanged += OnDayLastWeekdayChecked;
             dayLastDayOfWeekRadio.CheckedChanged += OnDayLastDayOfWeekChecked;
             dayLastDayOfWeekCombo.SelectedIndexChanged += OnDayLastDayOfWeekDayChanged;
@@ -593,7 +593,7 @@ namespace SOLMEVIO.Tools
             dayNthDayOfMonthDayCombo.SelectedIndexChanged += OnDayNthDayChanged;
             // Setting SelectedIndex raises SelectedIndexChanged only when the index actually
             // changes. Because the handlers are already attached, these defaults run them.
-            WeekdayStepStartCombo.SelectedIndex = 0;
+            dayIntervalDayOfWeekCombo.SelectedIndex = 0;
             dayLastDayOfWeekCombo.SelectedIndex = 0;
             dayNthDayOfMonthOccurrenceCombo.SelectedIndex = 0;
 
@@ -640,7 +640,7 @@ namespace SOLMEVIO.Tools
                 // int.Parse, so "07" becomes 7. Any new format must still parse as an integer.
                 dayOfMonthList.Items.Add(i.ToString("00"));
             }
-            this.dayRangeLabel.Text = GetOrdinalSuffix(1);
+            this.dayNearestWeekdayOrdinalLabel.Text = GetOrdinalSuffix(1);
         }
 
         //Prepare Cron Expression for the Days Tab
@@ -664,7 +664,7 @@ namespace SOLMEVIO.Tools
                 // start index 0 with interval 1 becomes "*". Any other pair is written as
                 // start/step, so a display value of 2 with interval 3 gives "2/3".
                 int cycleDays = (int)dayIntervalDayOfWeekNumeric.Value;
-                int dayOfWeekIndex = WeekdayStepStartCombo.SelectedIndex;
+                int dayOfWeekIndex = dayIntervalDayOfWeekCombo.SelectedIndex;
                 int requiredDay = this.ToDisplayValue(dayOfWeekIndex);
                 bool everyDay = cycleDays == 1 && dayOfWeekIndex == 0;
                 cronExpression.DayOfWeek = everyDay ? "*" : $"{requiredDay}/{cycleDays}";
@@ -683,7 +683,7 @@ namespace SOLMEVIO.Tools
                 cronExpression.DayOfWeek = "?";
                 return;
             }
-            if (WeekdayListRadio.Checked)
+            if (daySpecificDayOfWeekRadio.Checked)
             {
                 //Specific Days of Week
                 List<int> requiredDays = new List<int>();
@@ -733,7 +733,7 @@ namespace SOLMEVIO.Tools
                 }
                 return;
             }
-            if (DayOfMonthListRadio.Checked)
+            if (daySpecificDayOfMonthRadio.Checked)
             {
                 //Specific days of Month
                 List<int> requiredDays = new List<int>();
@@ -747,7 +747,7 @@ namespace SOLMEVIO.Tools
                 cronExpression.DayOfWeek = "?";
                 return;
             }
-            if (LastDayRadio.Checked)
+            if (dayLastDayRadio.Checked)
             {
                 //Last day of month
                 cronExpression.DayOfMonth = "L";

@@ -943,7 +943,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the interval day of week combo on the Day tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int DayIntervalDayOfWeekComboHeight { get => LayoutSettings.DayIntervalDayOfWeekComboHeight; set { LayoutSettings.DayIntervalDayOfWeekComboHeight = value; SetHeight(WeekdayStepStartCombo, value); } }
+        public int DayIntervalDayOfWeekComboHeight { get => LayoutSettings.DayIntervalDayOfWeekComboHeight; set { LayoutSettings.DayIntervalDayOfWeekComboHeight = value; SetHeight(dayIntervalDayOfWeekCombo, value); } }
 
         /// <summary>
         /// Gets or sets the height of the interval day of month radio on the Day tab.

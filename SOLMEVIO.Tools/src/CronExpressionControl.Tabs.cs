@@ -1030,7 +1030,7 @@ namespace SOLMEVIO.Tools
 
 		private void OnDayNearestWeekdayValueChanged(object sender, EventArgs e)
 		{
-			this.dayRangeLabel.Text = GetOrdinalSuffix((int)this.dayNearestWeekdayNumeric.Value);
+			this.dayNearestWeekdayOrdinalLabel.Text = GetOrdinalSuffix((int)this.dayNearestWeekdayNumeric.Value);
 			SyncExpressionFromControls();
 		}
 

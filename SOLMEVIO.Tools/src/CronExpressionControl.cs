@@ -78,9 +78,7 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.DaySpecificDayOfWeekRadioHeight = value;
-                // This drives WeekdayListRadio, whose name does not follow the Day-prefixed
-                // pattern of the property.
-                SetHeight(WeekdayListRadio, value);
+                SetHeight(daySpecificDayOfWeekRadio, value);
             }
         }
 
@@ -97,9 +95,7 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.DaySpecificDayOfMonthRadioHeight = value;
-                // This drives DayOfMonthListRadio, which is named differently from the property,
-                // as with WeekdayListRadio above.
-                SetHeight(DayOfMonthListRadio, value);
+                SetHeight(daySpecificDayOfMonthRadio, value);
             }
         }
 
@@ -116,8 +112,7 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.DayLastDayRadioHeight = value;
-                // This drives LastDayRadio, one of the few PascalCase fields on this tab.
-                SetHeight(LastDayRadio, value);
+                SetHeight(dayLastDayRadio, value);
             }
         }
 

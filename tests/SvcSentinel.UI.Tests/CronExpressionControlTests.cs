@@ -98,12 +98,12 @@ public class CronExpressionControlTests
 
             h.Check("dayEveryDayRadio");
             Assert.Equal("? *", Days());
-            h.Check("WeekdayListRadio");
+            h.Check("daySpecificDayOfWeekRadio");
             h.Tick("dayOfWeekList", 1, 2, 3, 4, 5);
             Assert.Equal("? 2-6", Days());
             h.Tick("dayOfWeekList", 1, 3);
             Assert.Equal("? 2,4", Days());
-            h.Check("DayOfMonthListRadio");
+            h.Check("daySpecificDayOfMonthRadio");
             h.Tick("dayOfMonthList", 0, 14);
             Assert.Equal("1,15 ?", Days());
             h.Check("dayIntervalDayOfMonthRadio");
@@ -111,10 +111,10 @@ public class CronExpressionControlTests
             h.Set("dayIntervalDayOfMonthNumeric", 10);
             Assert.Equal("5/10 ?", Days());
             h.Check("dayIntervalDayOfWeekRadio");
-            h.Select("WeekdayStepStartCombo", 1);
+            h.Select("dayIntervalDayOfWeekCombo", 1);
             h.Set("dayIntervalDayOfWeekNumeric", 2);
             Assert.Equal("? 2/2", Days());
-            h.Check("LastDayRadio");
+            h.Check("dayLastDayRadio");
             Assert.Equal("L ?", Days());
             h.Check("dayLastWeekdayRadio");
             Assert.Equal("LW ?", Days());
@@ -231,7 +231,7 @@ public class CronExpressionControlTests
             box.Text = "0 0 12 L * ? 2030";
             Ui.Answering(DialogResult.OK, parse.PerformClick);
             Assert.Equal(CronExpressionFormat.Quartz7, h.Control.Format);
-            Assert.True(h.Get<RadioButton>("LastDayRadio").Checked);
+            Assert.True(h.Get<RadioButton>("dayLastDayRadio").Checked);
             Assert.Equal("0 0 12 L * ? 2030", string.Join(" ", h.Fields()));
 
             box.Text = "1 2 3";
@@ -250,7 +250,7 @@ public class CronExpressionControlTests
             Assert.Equal("0 30 3 ? * 2-6 *", h.Control.GetExpression());
             Assert.Equal("0 30 3 ? * 2-6 *", string.Join(" ", h.Fields()));
             h.Control.SetExpression("0 0 9 ? * MON *");
-            Assert.True(h.Get<RadioButton>("WeekdayListRadio").Checked);
+            Assert.True(h.Get<RadioButton>("daySpecificDayOfWeekRadio").Checked);
             Assert.Equal(new[] { 1 }, h.Get<CheckedListBox>("dayOfWeekList").CheckedIndices.Cast<int>());
 
             // Format, and with it the tabs, follows the expression's field count.
@@ -275,7 +275,7 @@ public class CronExpressionControlTests
         Host(h =>
         {
             h.Control.SetExpression("0 30 14 ? * 2-6 *");
-            var translators = h.Get<ComboBox>("secondaryFormatComboBox");
+            var translators = h.Get<ComboBox>("translatorComboBox");
             var description = h.Get<TextBox>("descriptionTextBox");
             var expression = CronExpression.Parse("0 30 14 ? * 2-6 *", CronExpressionFormat.Quartz7);
 
