@@ -24,7 +24,7 @@ namespace SOLMEVIO.Tools
             // The setting is stored before the label is touched, so the value is kept even if the
             // positioning call finds nothing or fails. The string must match the label's Name
             // exactly, or a renamed label stops receiving this position.
-            set { LayoutSettings.DayIntervalDayOfWeekLabelX = value; PositionTabThreeLabel("lblDayInterval", value, null, null, null); }
+            set { LayoutSettings.DayIntervalDayOfWeekLabelX = value; PositionDayTabLabel("lblDayInterval", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the X position of the day-of-week interval ComboBox control on the Day tab.</summary>
@@ -79,7 +79,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.DayIntervalDayOfMonthLabelX;
             // This label is also targeted by DayIntervalDayOfMonthLabelY, which passes its value
             // in the Y slot instead of the X slot.
-            set { LayoutSettings.DayIntervalDayOfMonthLabelX = value; PositionTabThreeLabel("lblDayIntervalDom", value, null, null, null); }
+            set { LayoutSettings.DayIntervalDayOfMonthLabelX = value; PositionDayTabLabel("lblDayIntervalDom", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the X position of the interval day-of-month ComboBox control on the Day tab.</summary>
@@ -117,7 +117,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.DayIntervalDayOfMonthEndLabelX;
             // "lblDayIntervalDomEnd" is shared with DayIntervalDayOfMonthEndLabelWidth further
             // down, which writes the width slot of the same label.
-            set { LayoutSettings.DayIntervalDayOfMonthEndLabelX = value; PositionTabThreeLabel("lblDayIntervalDomEnd", value, null, null, null); }
+            set { LayoutSettings.DayIntervalDayOfMonthEndLabelX = value; PositionDayTabLabel("lblDayIntervalDomEnd", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the width of the day-of-week CheckedListBox on the Day tab.</summary>
@@ -229,7 +229,7 @@ namespace SOLMEVIO.Tools
         public int DayLastDayOfWeekLabelX
         {
             get => LayoutSettings.DayLastDayOfWeekLabelX;
-            set { LayoutSettings.DayLastDayOfWeekLabelX = value; PositionTabThreeLabel("lblDayLastDow", value, null, null, null); }
+            set { LayoutSettings.DayLastDayOfWeekLabelX = value; PositionDayTabLabel("lblDayLastDow", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the width of the last day-of-week label on the Day tab.</summary>
@@ -243,7 +243,7 @@ namespace SOLMEVIO.Tools
             // The width goes in the fourth argument, and the X, Y and last slots stay null.
             // DayLastDayOfWeekLabelX uses the second slot on the same "lblDayLastDow" label, so
             // the two properties reach one label through different slots.
-            set { LayoutSettings.DayLastDayOfWeekLabelWidth = value; PositionTabThreeLabel("lblDayLastDow", null, null, value, null); }
+            set { LayoutSettings.DayLastDayOfWeekLabelWidth = value; PositionDayTabLabel("lblDayLastDow", null, null, value, null); }
         }
 
         /// <summary>Gets or sets the X position of the 'Before end' NumericUpDown control on the Day tab.</summary>
@@ -267,7 +267,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.DayBeforeEndMonthLabelX;
             // "lblDayBeforeEnd" is also set by DayBeforeEndMonthLabelWidth, through the fourth
             // argument.
-            set { LayoutSettings.DayBeforeEndMonthLabelX = value; PositionTabThreeLabel("lblDayBeforeEnd", value, null, null, null); }
+            set { LayoutSettings.DayBeforeEndMonthLabelX = value; PositionDayTabLabel("lblDayBeforeEnd", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the width of the 'Before end' label on the Day tab.</summary>
@@ -278,7 +278,7 @@ namespace SOLMEVIO.Tools
         public int DayBeforeEndMonthLabelWidth
         {
             get => LayoutSettings.DayBeforeEndMonthLabelWidth;
-            set { LayoutSettings.DayBeforeEndMonthLabelWidth = value; PositionTabThreeLabel("lblDayBeforeEnd", null, null, value, null); }
+            set { LayoutSettings.DayBeforeEndMonthLabelWidth = value; PositionDayTabLabel("lblDayBeforeEnd", null, null, value, null); }
         }
 
         /// <summary>Gets or sets the X position of the 'Nearest weekday' NumericUpDown control on the Day tab.</summary>
@@ -306,7 +306,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.DayNearestWeekdayOrdinalX;
             // The ordinal suffix label and "lblDayNearestWeekday" are separate labels, so moving
             // one leaves the other in place.
-            set { LayoutSettings.DayNearestWeekdayOrdinalX = value; PositionTabThreeLabel("lblDayNearestWeekdayOrdinal", value, null, null, null); }
+            set { LayoutSettings.DayNearestWeekdayOrdinalX = value; PositionDayTabLabel("lblDayNearestWeekdayOrdinal", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the width of the nearest weekday ordinal suffix label on the Day tab.</summary>
@@ -317,7 +317,7 @@ namespace SOLMEVIO.Tools
         public int DayNearestWeekdayOrdinalWidth
         {
             get => LayoutSettings.DayNearestWeekdayOrdinalWidth;
-            set { LayoutSettings.DayNearestWeekdayOrdinalWidth = value; PositionTabThreeLabel("lblDayNearestWeekdayOrdinal", null, null, value, null); }
+            set { LayoutSettings.DayNearestWeekdayOrdinalWidth = value; PositionDayTabLabel("lblDayNearestWeekdayOrdinal", null, null, value, null); }
         }
 
         /// <summary>Gets or sets the X position of the nearest weekday label on the Day tab.</summary>
@@ -328,7 +328,7 @@ namespace SOLMEVIO.Tools
         public int DayNearestWeekdayLabelX
         {
             get => LayoutSettings.DayNearestWeekdayLabelX;
-            set { LayoutSettings.DayNearestWeekdayLabelX = value; PositionTabThreeLabel("lblDayNearestWeekday", value, null, null, null); }
+            set { LayoutSettings.DayNearestWeekdayLabelX = value; PositionDayTabLabel("lblDayNearestWeekday", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the width of the nearest weekday label on the Day tab.</summary>
@@ -339,7 +339,7 @@ namespace SOLMEVIO.Tools
         public int DayNearestWeekdayLabelWidth
         {
             get => LayoutSettings.DayNearestWeekdayLabelWidth;
-            set { LayoutSettings.DayNearestWeekdayLabelWidth = value; PositionTabThreeLabel("lblDayNearestWeekday", null, null, value, null); }
+            set { LayoutSettings.DayNearestWeekdayLabelWidth = value; PositionDayTabLabel("lblDayNearestWeekday", null, null, value, null); }
         }
 
         /// <summary>Gets or sets the X position of the Nth occurrence ComboBox control on the Day tab.</summary>
@@ -396,7 +396,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.DayNthDayOfMonthLabelX;
             // The Nth weekday label's X and width setters both target "lblDayNthWeekday" and
             // differ only in which argument carries the value.
-            set { LayoutSettings.DayNthDayOfMonthLabelX = value; PositionTabThreeLabel("lblDayNthWeekday", value, null, null, null); }
+            set { LayoutSettings.DayNthDayOfMonthLabelX = value; PositionDayTabLabel("lblDayNthWeekday", value, null, null, null); }
         }
 
         /// <summary>Gets or sets the width of the Nth weekday label on the Day tab.</summary>
@@ -407,7 +407,7 @@ namespace SOLMEVIO.Tools
         public int DayNthDayOfMonthLabelWidth
         {
             get => LayoutSettings.DayNthDayOfMonthLabelWidth;
-            set { LayoutSettings.DayNthDayOfMonthLabelWidth = value; PositionTabThreeLabel("lblDayNthWeekday", null, null, value, null); }
+            set { LayoutSettings.DayNthDayOfMonthLabelWidth = value; PositionDayTabLabel("lblDayNthWeekday", null, null, value, null); }
         }
 
         /// <summary>Gets or sets the width of the interval end label on the Day tab.</summary>
@@ -418,7 +418,7 @@ namespace SOLMEVIO.Tools
         public int DayIntervalDayOfMonthEndLabelWidth
         {
             get => LayoutSettings.DayIntervalDayOfMonthEndLabelWidth;
-            set { LayoutSettings.DayIntervalDayOfMonthEndLabelWidth = value; PositionTabThreeLabel("lblDayIntervalDomEnd", null, null, value, null); }
+            set { LayoutSettings.DayIntervalDayOfMonthEndLabelWidth = value; PositionDayTabLabel("lblDayIntervalDomEnd", null, null, value, null); }
         }
 
         /// <summary>Gets or sets the Y position of the 'Every day' radio button on the Day tab.</summary>
@@ -466,9 +466,9 @@ namespace SOLMEVIO.Tools
         public int DayIntervalDayOfWeekLabelY
         {
             get => LayoutSettings.DayIntervalDayOfWeekLabelY;
-            // Y goes in the third argument of PositionTabThreeLabel, the slot every X setter
+            // Y goes in the third argument of PositionDayTabLabel, the slot every X setter
             // leaves null.
-            set { LayoutSettings.DayIntervalDayOfWeekLabelY = value; PositionTabThreeLabel("lblDayInterval", null, value, null, null); }
+            set { LayoutSettings.DayIntervalDayOfWeekLabelY = value; PositionDayTabLabel("lblDayInterval", null, value, null, null); }
         }
 
         /// <summary>Gets or sets the Y position of the 'Every N days of month' radio button on the Day tab.</summary>
@@ -504,7 +504,7 @@ namespace SOLMEVIO.Tools
         public int DayIntervalDayOfMonthLabelY
         {
             get => LayoutSettings.DayIntervalDayOfMonthLabelY;
-            set { LayoutSettings.DayIntervalDayOfMonthLabelY = value; PositionTabThreeLabel("lblDayIntervalDom", null, value, null, null); }
+            set { LayoutSettings.DayIntervalDayOfMonthLabelY = value; PositionDayTabLabel("lblDayIntervalDom", null, value, null, null); }
         }
 
         #endregion

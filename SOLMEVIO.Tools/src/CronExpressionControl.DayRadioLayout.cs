@@ -56,7 +56,7 @@ public partial class CronExpressionControl : UserControl
             LayoutSettings.DayIntervalDayOfMonthEndLabelY = value;
             // The label is addressed by this name string, so it has to match the Name the label
             // was given. Only the Y argument is passed; the other three are null.
-            PositionTabThreeLabel("lblDayIntervalDomEnd", null, value, null, null);
+            PositionDayTabLabel("lblDayIntervalDomEnd", null, value, null, null);
         }
     }
 
@@ -292,7 +292,7 @@ public partial class CronExpressionControl : UserControl
             // lblDayBeforeEnd is the text beside the "Before end" NumericUpDown. Changing this Y
             // without DayBeforeEndMonthNumericY, or the reverse, separates the text from its
             // input.
-            PositionTabThreeLabel("lblDayBeforeEnd", null, value, null, null);
+            PositionDayTabLabel("lblDayBeforeEnd", null, value, null, null);
         }
     }
 
@@ -350,7 +350,7 @@ public partial class CronExpressionControl : UserControl
             // The nearest-weekday row has three separately placed parts: the NumericUpDown, this
             // ordinal label and lblDayNearestWeekday. All three Y values have to change for the
             // row to move as one.
-            PositionTabThreeLabel("lblDayNearestWeekdayOrdinal", null, value, null, null);
+            PositionDayTabLabel("lblDayNearestWeekdayOrdinal", null, value, null, null);
         }
     }
 
@@ -369,7 +369,7 @@ public partial class CronExpressionControl : UserControl
             LayoutSettings.DayNearestWeekdayLabelY = value;
             // The name differs from the ordinal label's only by its suffix, so a mistyped string
             // here moves the wrong label.
-            PositionTabThreeLabel("lblDayNearestWeekday", null, value, null, null);
+            PositionDayTabLabel("lblDayNearestWeekday", null, value, null, null);
         }
     }
 
@@ -442,7 +442,7 @@ public partial class CronExpressionControl : UserControl
             LayoutSettings.DayNthDayOfMonthLabelY = value;
             // The name looked up is "lblDayNthWeekday", even though this property is named for
             // NthDayOfMonth.
-            PositionTabThreeLabel("lblDayNthWeekday", null, value, null, null);
+            PositionDayTabLabel("lblDayNthWeekday", null, value, null, null);
         }
     }
 

@@ -730,7 +730,7 @@ namespace SOLMEVIO.Tools
         /// happens. Any argument left null keeps the label's current value, for example x: 10 alone
         /// moves the label to X 10 and keeps its Y, width and height.
         /// </summary>
-        private void PositionTabFourLabel(string controlName,
+        private void PositionMonthTabLabel(string controlName,
             int? x = null,
             int? y = null,
             int? width = null,
@@ -753,9 +753,9 @@ namespace SOLMEVIO.Tools
         }
 
         /// <summary>
-        /// Works like PositionTabFourLabel, but acts on direct children of hoursTab.
+        /// Works like PositionMonthTabLabel, but acts on direct children of hoursTab.
         /// </summary>
-        private void PositionTabTwoLabel(string controlName,
+        private void PositionHoursTabLabel(string controlName,
             int? x = null,
             int? y = null,
             int? width = null,
@@ -776,9 +776,9 @@ namespace SOLMEVIO.Tools
         }
 
         /// <summary>
-        /// Works like PositionTabFourLabel, but acts on direct children of minutesTab.
+        /// Works like PositionMonthTabLabel, but acts on direct children of minutesTab.
         /// </summary>
-        private void PositionTabOneLabel(string controlName,
+        private void PositionMinutesTabLabel(string controlName,
             int? x = null,
             int? y = null,
             int? width = null,
@@ -799,9 +799,9 @@ namespace SOLMEVIO.Tools
         }
 
         /// <summary>
-        /// Works like PositionTabFourLabel, but acts on direct children of dayTab.
+        /// Works like PositionMonthTabLabel, but acts on direct children of dayTab.
         /// </summary>
-        private void PositionTabThreeLabel(string controlName,
+        private void PositionDayTabLabel(string controlName,
             int? x = null,
             int? y = null,
             int? width = null,

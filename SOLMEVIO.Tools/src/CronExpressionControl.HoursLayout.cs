@@ -211,7 +211,7 @@ namespace SOLMEVIO.Tools
                 // Every call in this file uses the argument order label name, X, Y, width, height.
                 // The label is addressed by its name string rather than through a field, and only
                 // X is supplied here.
-                PositionTabTwoLabel("lblHourRangeAnd", value, null, null, null);
+                PositionHoursTabLabel("lblHourRangeAnd", value, null, null, null);
             }
         }
 
@@ -228,7 +228,7 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.HoursRangeLabelX = value;
-                PositionTabTwoLabel("lblHourRangeAnd", value, null, null, null);
+                PositionHoursTabLabel("lblHourRangeAnd", value, null, null, null);
             }
         }
 
@@ -246,7 +246,7 @@ namespace SOLMEVIO.Tools
             {
                 LayoutSettings.HoursRangeLabelWidth = value;
                 // The width goes in the fourth slot, and X, Y and height are passed as null.
-                PositionTabTwoLabel("lblHourRangeAnd", null, null, value, null);
+                PositionHoursTabLabel("lblHourRangeAnd", null, null, value, null);
             }
         }
 
@@ -263,7 +263,7 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.HoursRangeAndLabelWidth = value;
-                PositionTabTwoLabel("lblHourRangeAnd", null, null, value, null);
+                PositionHoursTabLabel("lblHourRangeAnd", null, null, value, null);
             }
         }
 
@@ -281,7 +281,7 @@ namespace SOLMEVIO.Tools
             {
                 LayoutSettings.HoursRangeAndLabelHeight = value;
                 // The height goes in the last slot. The other three slots are null.
-                PositionTabTwoLabel("lblHourRangeAnd", null, null, null, value);
+                PositionHoursTabLabel("lblHourRangeAnd", null, null, null, value);
             }
         }
 
@@ -418,7 +418,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.HoursIntervalLabelY = value;
                 // The Y goes in the third slot. This is the only call in this file aimed at
                 // lblHourInterval rather than lblHourRangeAnd.
-                PositionTabTwoLabel("lblHourInterval", null, value, null, null);
+                PositionHoursTabLabel("lblHourInterval", null, value, null, null);
             }
         }
 
@@ -561,7 +561,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.HoursRangeAndLabelY = value;
                 // The Y goes in the third slot. The X, width and height of the label stay as they
                 // are.
-                PositionTabTwoLabel("lblHourRangeAnd", null, value, null, null);
+                PositionHoursTabLabel("lblHourRangeAnd", null, value, null, null);
             }
         }
 
@@ -578,7 +578,7 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.HoursRangeLabelY = value;
-                PositionTabTwoLabel("lblHourRangeAnd", null, value, null, null);
+                PositionHoursTabLabel("lblHourRangeAnd", null, value, null, null);
             }
         }
 

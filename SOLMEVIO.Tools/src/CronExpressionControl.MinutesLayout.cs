@@ -24,7 +24,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("X position of the interval label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesIntervalLabelX { get => LayoutSettings.MinutesIntervalLabelX; set { LayoutSettings.MinutesIntervalLabelX = value; PositionTabOneLabel("lblMinuteInterval", value, null, null, null); } }
+        public int MinutesIntervalLabelX { get => LayoutSettings.MinutesIntervalLabelX; set { LayoutSettings.MinutesIntervalLabelX = value; PositionMinutesTabLabel("lblMinuteInterval", value, null, null, null); } }
 
         /// <summary>
         /// Gets or sets the width of the interval label on the Minutes tab.
@@ -33,7 +33,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Width of the interval label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesIntervalLabelWidth { get => LayoutSettings.MinutesIntervalLabelWidth; set { LayoutSettings.MinutesIntervalLabelWidth = value; PositionTabOneLabel("lblMinuteInterval", null, null, value, null); } }
+        public int MinutesIntervalLabelWidth { get => LayoutSettings.MinutesIntervalLabelWidth; set { LayoutSettings.MinutesIntervalLabelWidth = value; PositionMinutesTabLabel("lblMinuteInterval", null, null, value, null); } }
 
         /// <summary>
         /// Gets or sets the X position of the interval start NumericUpDown control on the Minutes tab.
@@ -96,7 +96,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("X position of the range 'and' label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeAndLabelX { get => LayoutSettings.MinutesRangeAndLabelX; set { LayoutSettings.MinutesRangeAndLabelX = value; PositionTabOneLabel("lblMinuteRangeAnd", value, null, null, null); } }
+        public int MinutesRangeAndLabelX { get => LayoutSettings.MinutesRangeAndLabelX; set { LayoutSettings.MinutesRangeAndLabelX = value; PositionMinutesTabLabel("lblMinuteRangeAnd", value, null, null, null); } }
 
         /// <summary>
         /// Gets or sets the X position of the range label on the Minutes tab.
@@ -105,7 +105,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("X position of the range label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeLabelX { get => LayoutSettings.MinutesRangeLabelX; set { LayoutSettings.MinutesRangeLabelX = value; PositionTabOneLabel("lblMinuteRangeAnd", value, null, null, null); } }
+        public int MinutesRangeLabelX { get => LayoutSettings.MinutesRangeLabelX; set { LayoutSettings.MinutesRangeLabelX = value; PositionMinutesTabLabel("lblMinuteRangeAnd", value, null, null, null); } }
 
         /// <summary>
         /// Gets or sets the width of the range label on the Minutes tab.
@@ -114,7 +114,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Width of the range label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeLabelWidth { get => LayoutSettings.MinutesRangeLabelWidth; set { LayoutSettings.MinutesRangeLabelWidth = value; PositionTabOneLabel("lblMinuteRangeAnd", null, null, value, null); } }
+        public int MinutesRangeLabelWidth { get => LayoutSettings.MinutesRangeLabelWidth; set { LayoutSettings.MinutesRangeLabelWidth = value; PositionMinutesTabLabel("lblMinuteRangeAnd", null, null, value, null); } }
 
         /// <summary>
         /// Gets or sets the width of the range 'and' label on the Minutes tab.
@@ -123,7 +123,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Width of the range 'and' label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeAndLabelWidth { get => LayoutSettings.MinutesRangeAndLabelWidth; set { LayoutSettings.MinutesRangeAndLabelWidth = value; PositionTabOneLabel("lblMinuteRangeAnd", null, null, value, null); } }
+        public int MinutesRangeAndLabelWidth { get => LayoutSettings.MinutesRangeAndLabelWidth; set { LayoutSettings.MinutesRangeAndLabelWidth = value; PositionMinutesTabLabel("lblMinuteRangeAnd", null, null, value, null); } }
 
         /// <summary>
         /// Gets or sets the height of the range 'and' label on the Minutes tab.
@@ -132,7 +132,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the range 'and' label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeAndLabelHeight { get => LayoutSettings.MinutesRangeAndLabelHeight; set { LayoutSettings.MinutesRangeAndLabelHeight = value; PositionTabOneLabel("lblMinuteRangeAnd", null, null, null, value); } }
+        public int MinutesRangeAndLabelHeight { get => LayoutSettings.MinutesRangeAndLabelHeight; set { LayoutSettings.MinutesRangeAndLabelHeight = value; PositionMinutesTabLabel("lblMinuteRangeAnd", null, null, null, value); } }
 
         /// <summary>
         /// Gets or sets the X position of the range end NumericUpDown control on the Minutes tab.
@@ -177,7 +177,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Y position of the interval label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesIntervalLabelY { get => LayoutSettings.MinutesIntervalLabelY; set { LayoutSettings.MinutesIntervalLabelY = value; PositionTabOneLabel("lblMinuteInterval", null, value, null, null); } }
+        public int MinutesIntervalLabelY { get => LayoutSettings.MinutesIntervalLabelY; set { LayoutSettings.MinutesIntervalLabelY = value; PositionMinutesTabLabel("lblMinuteInterval", null, value, null, null); } }
 
         /// <summary>
         /// Gets or sets the Y position of the interval start NumericUpDown control on the Minutes tab.
@@ -231,7 +231,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Y position of the range 'and' label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeAndLabelY { get => LayoutSettings.MinutesRangeAndLabelY; set { LayoutSettings.MinutesRangeAndLabelY = value; PositionTabOneLabel("lblMinuteRangeAnd", null, value, null, null); } }
+        public int MinutesRangeAndLabelY { get => LayoutSettings.MinutesRangeAndLabelY; set { LayoutSettings.MinutesRangeAndLabelY = value; PositionMinutesTabLabel("lblMinuteRangeAnd", null, value, null, null); } }
 
         /// <summary>
         /// Gets or sets the Y position of the range label on the Minutes tab.
@@ -240,7 +240,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Y position of the range label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeLabelY { get => LayoutSettings.MinutesRangeLabelY; set { LayoutSettings.MinutesRangeLabelY = value; PositionTabOneLabel("lblMinuteRangeAnd", null, value, null, null); } }
+        public int MinutesRangeLabelY { get => LayoutSettings.MinutesRangeLabelY; set { LayoutSettings.MinutesRangeLabelY = value; PositionMinutesTabLabel("lblMinuteRangeAnd", null, value, null, null); } }
 
         /// <summary>
         /// Gets or sets the Y position of the range end NumericUpDown control on the Minutes tab.
@@ -375,7 +375,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("X position of the interval label on the Hours tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int HoursIntervalLabelX { get => LayoutSettings.HoursIntervalLabelX; set { LayoutSettings.HoursIntervalLabelX = value; PositionTabTwoLabel("lblHourInterval", value, null, null, null); } }
+        public int HoursIntervalLabelX { get => LayoutSettings.HoursIntervalLabelX; set { LayoutSettings.HoursIntervalLabelX = value; PositionHoursTabLabel("lblHourInterval", value, null, null, null); } }
 
         /// <summary>
         /// Gets or sets the width of the interval label on the Hours tab.
@@ -384,7 +384,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Width of the interval label on the Hours tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int HoursIntervalLabelWidth { get => LayoutSettings.HoursIntervalLabelWidth; set { LayoutSettings.HoursIntervalLabelWidth = value; PositionTabTwoLabel("lblHourInterval", null, null, value, null); } }
+        public int HoursIntervalLabelWidth { get => LayoutSettings.HoursIntervalLabelWidth; set { LayoutSettings.HoursIntervalLabelWidth = value; PositionHoursTabLabel("lblHourInterval", null, null, value, null); } }
 
         /// <summary>
         /// Gets or sets the X position of the interval start NumericUpDown control on the Hours tab.

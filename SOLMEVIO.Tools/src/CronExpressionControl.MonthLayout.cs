@@ -181,7 +181,7 @@ namespace SOLMEVIO.Tools
             // The label is found by the name string, so it must match the label's Name exactly.
             // The arguments go in the order X, Y, width. The last slot is null in every call in
             // this region, and each property fills only one slot.
-            set { LayoutSettings.DayIntervalDayOfWeekLabelWidth = value; PositionTabThreeLabel("lblDayInterval", null, null, value, null); }
+            set { LayoutSettings.DayIntervalDayOfWeekLabelWidth = value; PositionDayTabLabel("lblDayInterval", null, null, value, null); }
         }
 
         [Browsable(true)]
@@ -192,8 +192,8 @@ namespace SOLMEVIO.Tools
         {
             get => LayoutSettings.DayIntervalDayOfMonthLabelWidth;
             // This is a different label from lblDayInterval. Day tab labels go through
-            // PositionTabThreeLabel, and Month tab labels go through PositionTabFourLabel.
-            set { LayoutSettings.DayIntervalDayOfMonthLabelWidth = value; PositionTabThreeLabel("lblDayIntervalDom", null, null, value, null); }
+            // PositionDayTabLabel, and Month tab labels go through PositionMonthTabLabel.
+            set { LayoutSettings.DayIntervalDayOfMonthLabelWidth = value; PositionDayTabLabel("lblDayIntervalDom", null, null, value, null); }
         }
 
         [Browsable(true)]
@@ -251,7 +251,7 @@ namespace SOLMEVIO.Tools
             // The X value goes in the first slot. MonthIntervalLabelX, MonthIntervalLabelY and
             // MonthIntervalLabelWidth all address the same lblMonthInterval label. Each one sets a
             // single slot.
-            set { LayoutSettings.MonthIntervalLabelX = value; PositionTabFourLabel("lblMonthInterval", value, null, null, null); }
+            set { LayoutSettings.MonthIntervalLabelX = value; PositionMonthTabLabel("lblMonthInterval", value, null, null, null); }
         }
 
         [Browsable(true)]
@@ -262,7 +262,7 @@ namespace SOLMEVIO.Tools
         {
             get => LayoutSettings.MonthIntervalLabelWidth;
             // Width goes in the third slot, with X and Y left null.
-            set { LayoutSettings.MonthIntervalLabelWidth = value; PositionTabFourLabel("lblMonthInterval", null, null, value, null); }
+            set { LayoutSettings.MonthIntervalLabelWidth = value; PositionMonthTabLabel("lblMonthInterval", null, null, value, null); }
         }
 
         [Browsable(true)]
@@ -351,7 +351,7 @@ namespace SOLMEVIO.Tools
         {
             get => LayoutSettings.MonthRangeAndLabelX;
             // lblMonthRangeAnd has its own X, Y and width properties, just like lblMonthInterval.
-            set { LayoutSettings.MonthRangeAndLabelX = value; PositionTabFourLabel("lblMonthRangeAnd", value, null, null, null); }
+            set { LayoutSettings.MonthRangeAndLabelX = value; PositionMonthTabLabel("lblMonthRangeAnd", value, null, null, null); }
         }
 
         [Browsable(true)]
@@ -361,7 +361,7 @@ namespace SOLMEVIO.Tools
         public int MonthRangeAndLabelWidth
         {
             get => LayoutSettings.MonthRangeAndLabelWidth;
-            set { LayoutSettings.MonthRangeAndLabelWidth = value; PositionTabFourLabel("lblMonthRangeAnd", null, null, value, null); }
+            set { LayoutSettings.MonthRangeAndLabelWidth = value; PositionMonthTabLabel("lblMonthRangeAnd", null, null, value, null); }
         }
 
         [Browsable(true)]
@@ -438,7 +438,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.MonthIntervalLabelY;
             // Y goes in the second slot, so this moves lblMonthInterval vertically and leaves its
             // X and width alone.
-            set { LayoutSettings.MonthIntervalLabelY = value; PositionTabFourLabel("lblMonthInterval", null, value, null, null); }
+            set { LayoutSettings.MonthIntervalLabelY = value; PositionMonthTabLabel("lblMonthInterval", null, value, null, null); }
         }
 
         [Browsable(true)]
@@ -525,7 +525,7 @@ namespace SOLMEVIO.Tools
             get => LayoutSettings.MonthRangeAndLabelY;
             // This is the vertical counterpart of MonthRangeAndLabelX and uses the same
             // second-slot pattern.
-            set { LayoutSettings.MonthRangeAndLabelY = value; PositionTabFourLabel("lblMonthRangeAnd", null, value, null, null); }
+            set { LayoutSettings.MonthRangeAndLabelY = value; PositionMonthTabLabel("lblMonthRangeAnd", null, value, null, null); }
         }
 
         [Browsable(true)]

@@ -727,7 +727,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the interval label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesIntervalLabelHeight { get => LayoutSettings.MinutesIntervalLabelHeight; set { LayoutSettings.MinutesIntervalLabelHeight = value; PositionTabOneLabel("lblMinuteInterval", null, null, null, value); } }
+        public int MinutesIntervalLabelHeight { get => LayoutSettings.MinutesIntervalLabelHeight; set { LayoutSettings.MinutesIntervalLabelHeight = value; PositionMinutesTabLabel("lblMinuteInterval", null, null, null, value); } }
 
         /// <summary>
         /// Gets or sets the height of the interval start numeric on the Minutes tab.
@@ -763,7 +763,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the range label on the Minutes tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int MinutesRangeLabelHeight { get => LayoutSettings.MinutesRangeLabelHeight; set { LayoutSettings.MinutesRangeLabelHeight = value; PositionTabOneLabel("lblMinuteRangeAnd", null, null, null, value); } }
+        public int MinutesRangeLabelHeight { get => LayoutSettings.MinutesRangeLabelHeight; set { LayoutSettings.MinutesRangeLabelHeight = value; PositionMinutesTabLabel("lblMinuteRangeAnd", null, null, null, value); } }
 
         /// <summary>
         /// Gets or sets the height of the range start numeric on the Minutes tab.
@@ -817,7 +817,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the interval label on the Hours tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int HoursIntervalLabelHeight { get => LayoutSettings.HoursIntervalLabelHeight; set { LayoutSettings.HoursIntervalLabelHeight = value; PositionTabTwoLabel("lblHourInterval", null, null, null, value); } }
+        public int HoursIntervalLabelHeight { get => LayoutSettings.HoursIntervalLabelHeight; set { LayoutSettings.HoursIntervalLabelHeight = value; PositionHoursTabLabel("lblHourInterval", null, null, null, value); } }
 
         /// <summary>
         /// Gets or sets the height of the interval start numeric on the Hours tab.
@@ -862,7 +862,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the range label on the Hours tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int HoursRangeLabelHeight { get => LayoutSettings.HoursRangeLabelHeight; set { LayoutSettings.HoursRangeLabelHeight = value; PositionTabTwoLabel("lblHourRangeAnd", null, null, null, value); } }
+        public int HoursRangeLabelHeight { get => LayoutSettings.HoursRangeLabelHeight; set { LayoutSettings.HoursRangeLabelHeight = value; PositionHoursTabLabel("lblHourRangeAnd", null, null, null, value); } }
 
         /// <summary>
         /// Gets or sets the height of the range start numeric on the Hours tab.
@@ -934,7 +934,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the interval day of week label on the Day tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int DayIntervalDayOfWeekLabelHeight { get => LayoutSettings.DayIntervalDayOfWeekLabelHeight; set { LayoutSettings.DayIntervalDayOfWeekLabelHeight = value; PositionTabThreeLabel("lblDayInterval", null, null, null, value); } }
+        public int DayIntervalDayOfWeekLabelHeight { get => LayoutSettings.DayIntervalDayOfWeekLabelHeight; set { LayoutSettings.DayIntervalDayOfWeekLabelHeight = value; PositionDayTabLabel("lblDayInterval", null, null, null, value); } }
 
         /// <summary>
         /// Gets or sets the height of the interval day of week combo on the Day tab.
@@ -970,7 +970,7 @@ namespace SOLMEVIO.Tools
         [Category("Layout")]
         [Description("Height of the interval day of month label on the Day tab.")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int DayIntervalDayOfMonthLabelHeight { get => LayoutSettings.DayIntervalDayOfMonthLabelHeight; set { LayoutSettings.DayIntervalDayOfMonthLabelHeight = value; PositionTabThreeLabel("lblDayIntervalDom", null, null, null, value); } }
+        public int DayIntervalDayOfMonthLabelHeight { get => LayoutSettings.DayIntervalDayOfMonthLabelHeight; set { LayoutSettings.DayIntervalDayOfMonthLabelHeight = value; PositionDayTabLabel("lblDayIntervalDom", null, null, null, value); } }
 
         #endregion
     }

@@ -57,11 +57,11 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.DayIntervalDayOfMonthEndLabelHeight = value;
-                // Day tab labels go through PositionTabThreeLabel and are found by the name
+                // Day tab labels go through PositionDayTabLabel and are found by the name
                 // "lblDayIntervalDomEnd". The compiler does not check this string against the
                 // label, so it has to be changed by hand if the label is renamed. Only the last
                 // argument carries a value; the three before it are left null.
-                PositionTabThreeLabel("lblDayIntervalDomEnd", null, null, null, value);
+                PositionDayTabLabel("lblDayIntervalDomEnd", null, null, null, value);
             }
         }
 
@@ -188,7 +188,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.DayLastDayOfWeekLabelHeight = value;
                 // The label is found by the name "lblDayLastDow", which must match the label's
                 // Name exactly for the lookup to reach it.
-                PositionTabThreeLabel("lblDayLastDow", null, null, null, value);
+                PositionDayTabLabel("lblDayLastDow", null, null, null, value);
             }
         }
 
@@ -245,7 +245,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.DayBeforeEndMonthLabelHeight = value;
                 // Looked up by the name "lblDayBeforeEnd" through the Day tab helper, with only
                 // the height supplied.
-                PositionTabThreeLabel("lblDayBeforeEnd", null, null, null, value);
+                PositionDayTabLabel("lblDayBeforeEnd", null, null, null, value);
             }
         }
 
@@ -303,7 +303,7 @@ namespace SOLMEVIO.Tools
                 // This is the first of two labels on this row, found by
                 // "lblDayNearestWeekdayOrdinal". The other uses "lblDayNearestWeekday", so a name
                 // lookup has to match the whole string, not a prefix, to keep them apart.
-                PositionTabThreeLabel("lblDayNearestWeekdayOrdinal", null, null, null, value);
+                PositionDayTabLabel("lblDayNearestWeekdayOrdinal", null, null, null, value);
             }
         }
 
@@ -322,7 +322,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.DayNearestWeekdayLabelHeight = value;
                 // This is the second label on the nearest weekday row, found by
                 // "lblDayNearestWeekday".
-                PositionTabThreeLabel("lblDayNearestWeekday", null, null, null, value);
+                PositionDayTabLabel("lblDayNearestWeekday", null, null, null, value);
             }
         }
 
@@ -396,7 +396,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.DayNthDayOfMonthLabelHeight = value;
                 // The label string is "lblDayNthWeekday", while the property is named
                 // DayNthDayOfMonth. Both refer to this one label.
-                PositionTabThreeLabel("lblDayNthWeekday", null, null, null, value);
+                PositionDayTabLabel("lblDayNthWeekday", null, null, null, value);
             }
         }
 
@@ -468,9 +468,9 @@ namespace SOLMEVIO.Tools
             set
             {
                 LayoutSettings.MonthIntervalLabelHeight = value;
-                // Month tab labels go through PositionTabFourLabel, not the Day tab helper. A
+                // Month tab labels go through PositionMonthTabLabel, not the Day tab helper. A
                 // label moved to another page needs its helper call changed as well as its name.
-                PositionTabFourLabel("lblMonthInterval", null, null, null, value);
+                PositionMonthTabLabel("lblMonthInterval", null, null, null, value);
             }
         }
 
@@ -561,7 +561,7 @@ namespace SOLMEVIO.Tools
                 LayoutSettings.MonthRangeAndLabelHeight = value;
                 // Found by the name "lblMonthRangeAnd" through the Month tab helper, with only the
                 // height supplied.
-                PositionTabFourLabel("lblMonthRangeAnd", null, null, null, value);
+                PositionMonthTabLabel("lblMonthRangeAnd", null, null, null, value);
             }
         }
 
