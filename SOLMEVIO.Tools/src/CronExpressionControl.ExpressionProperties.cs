@@ -29,11 +29,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboX;
+                return LayoutSettings.FormatComboX;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboX = value;
+                LayoutSettings.FormatComboX = value;
                 // The child control is null until it has been created; in that case only the
                 // stored value changes and nothing is moved.
                 if (formatComboBox != null)
@@ -49,11 +49,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboY;
+                return LayoutSettings.FormatComboY;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboY = value;
+                LayoutSettings.FormatComboY = value;
                 if (formatComboBox != null)
                     formatComboBox.Location = new Point(formatComboBox.Location.X, value);
             }
@@ -67,11 +67,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboWidth;
+                return LayoutSettings.FormatComboWidth;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboWidth = value;
+                LayoutSettings.FormatComboWidth = value;
                 if (formatComboBox != null)
                     formatComboBox.Size = new Size(value, formatComboBox.Size.Height);
             }
@@ -85,11 +85,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboHeight;
+                return LayoutSettings.FormatComboHeight;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.FormatComboHeight = value;
+                LayoutSettings.FormatComboHeight = value;
                 if (formatComboBox != null)
                     formatComboBox.Size = new Size(formatComboBox.Size.Width, value);
             }
@@ -103,11 +103,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelX;
+                return LayoutSettings.ExpressionLabelX;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelX = value;
+                LayoutSettings.ExpressionLabelX = value;
                 // With BoundsSpecified.X only the X argument is applied; the other bounds passed
                 // here are ignored.
                 if (expressionLabel != null)
@@ -123,11 +123,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelY;
+                return LayoutSettings.ExpressionLabelY;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelY = value;
+                LayoutSettings.ExpressionLabelY = value;
                 // With BoundsSpecified.Y only the Y argument is applied; the current left, width
                 // and height are left as they are.
                 if (expressionLabel != null)
@@ -143,11 +143,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelWidth;
+                return LayoutSettings.ExpressionLabelWidth;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelWidth = value;
+                LayoutSettings.ExpressionLabelWidth = value;
                 if (expressionLabel != null)
                     expressionLabel.Size = new Size(value, expressionLabel.Size.Height);
             }
@@ -161,11 +161,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelHeight;
+                return LayoutSettings.ExpressionLabelHeight;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionLabelHeight = value;
+                LayoutSettings.ExpressionLabelHeight = value;
                 if (expressionLabel != null)
                     expressionLabel.Size = new Size(expressionLabel.Size.Width, value);
             }
@@ -179,11 +179,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxX;
+                return LayoutSettings.ExpressionTextBoxX;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxX = value;
+                LayoutSettings.ExpressionTextBoxX = value;
                 if (expressionTextBox != null)
                     expressionTextBox.SetBounds(value, expressionTextBox.Top, expressionTextBox.Width, expressionTextBox.Height, BoundsSpecified.X);
             }
@@ -197,11 +197,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxY;
+                return LayoutSettings.ExpressionTextBoxY;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxY = value;
+                LayoutSettings.ExpressionTextBoxY = value;
                 if (expressionTextBox != null)
                     expressionTextBox.SetBounds(expressionTextBox.Left, value, expressionTextBox.Width, expressionTextBox.Height, BoundsSpecified.Y);
             }
@@ -215,11 +215,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxWidth;
+                return LayoutSettings.ExpressionTextBoxWidth;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxWidth = value;
+                LayoutSettings.ExpressionTextBoxWidth = value;
                 // With BoundsSpecified.Width only the width is applied; position and height are
                 // kept.
                 if (expressionTextBox != null)
@@ -235,11 +235,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxHeight;
+                return LayoutSettings.ExpressionTextBoxHeight;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ExpressionTextBoxHeight = value;
+                LayoutSettings.ExpressionTextBoxHeight = value;
                 if (expressionTextBox != null)
                     expressionTextBox.SetBounds(expressionTextBox.Left, expressionTextBox.Top, expressionTextBox.Width, value, BoundsSpecified.Height);
             }
@@ -253,11 +253,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonX;
+                return LayoutSettings.ParseButtonX;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonX = value;
+                LayoutSettings.ParseButtonX = value;
                 if (parseButton != null)
                 {
                     // Layout is suspended so the anchor swap and the move happen in one batch,
@@ -291,11 +291,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonY;
+                return LayoutSettings.ParseButtonY;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonY = value;
+                LayoutSettings.ParseButtonY = value;
                 if (parseButton != null)
                     parseButton.SetBounds(parseButton.Left, value, parseButton.Width, parseButton.Height, BoundsSpecified.Y);
             }
@@ -309,11 +309,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonWidth;
+                return LayoutSettings.ParseButtonWidth;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonWidth = value;
+                LayoutSettings.ParseButtonWidth = value;
                 if (parseButton != null)
                 {
                     // This uses the same anchor swap as ParseButtonX, here applied to Width, so
@@ -342,11 +342,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonHeight;
+                return LayoutSettings.ParseButtonHeight;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.ParseButtonHeight = value;
+                LayoutSettings.ParseButtonHeight = value;
                 if (parseButton != null)
                     parseButton.SetBounds(parseButton.Left, parseButton.Top, parseButton.Width, value, BoundsSpecified.Height);
             }
@@ -360,11 +360,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelX;
+                return LayoutSettings.DescriptionLabelX;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelX = value;
+                LayoutSettings.DescriptionLabelX = value;
                 if (descriptionLabel != null)
                     descriptionLabel.SetBounds(value, descriptionLabel.Top, descriptionLabel.Width, descriptionLabel.Height, BoundsSpecified.X);
             }
@@ -378,11 +378,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelY;
+                return LayoutSettings.DescriptionLabelY;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelY = value;
+                LayoutSettings.DescriptionLabelY = value;
                 if (descriptionLabel != null)
                     descriptionLabel.SetBounds(descriptionLabel.Left, value, descriptionLabel.Width, descriptionLabel.Height, BoundsSpecified.Y);
             }
@@ -396,11 +396,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelWidth;
+                return LayoutSettings.DescriptionLabelWidth;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelWidth = value;
+                LayoutSettings.DescriptionLabelWidth = value;
                 if (descriptionLabel != null)
                     descriptionLabel.Size = new Size(value, descriptionLabel.Size.Height);
             }
@@ -414,11 +414,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelHeight;
+                return LayoutSettings.DescriptionLabelHeight;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionLabelHeight = value;
+                LayoutSettings.DescriptionLabelHeight = value;
                 if (descriptionLabel != null)
                     descriptionLabel.Size = new Size(descriptionLabel.Size.Width, value);
             }
@@ -432,11 +432,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxX;
+                return LayoutSettings.DescriptionTextBoxX;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxX = value;
+                LayoutSettings.DescriptionTextBoxX = value;
                 if (descriptionTextBox != null)
                     descriptionTextBox.SetBounds(value, descriptionTextBox.Top, descriptionTextBox.Width, descriptionTextBox.Height, BoundsSpecified.X);
             }
@@ -450,11 +450,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxY;
+                return LayoutSettings.DescriptionTextBoxY;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxY = value;
+                LayoutSettings.DescriptionTextBoxY = value;
                 if (descriptionTextBox != null)
                     descriptionTextBox.SetBounds(descriptionTextBox.Left, value, descriptionTextBox.Width, descriptionTextBox.Height, BoundsSpecified.Y);
             }
@@ -468,11 +468,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxWidth;
+                return LayoutSettings.DescriptionTextBoxWidth;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxWidth = value;
+                LayoutSettings.DescriptionTextBoxWidth = value;
                 if (descriptionTextBox != null)
                     descriptionTextBox.SetBounds(descriptionTextBox.Left, descriptionTextBox.Top, value, descriptionTextBox.Height, BoundsSpecified.Width);
             }
@@ -486,11 +486,11 @@ namespace SOLMEVIO.Tools
         {
             get
             {
-                return SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxHeight;
+                return LayoutSettings.DescriptionTextBoxHeight;
             }
             set
             {
-                SOLMEVIO.Tools.CronExpressionControl.LayoutSettings.DescriptionTextBoxHeight = value;
+                LayoutSettings.DescriptionTextBoxHeight = value;
                 if (descriptionTextBox != null)
                     descriptionTextBox.SetBounds(descriptionTextBox.Left, descriptionTextBox.Top, descriptionTextBox.Width, value, BoundsSpecified.Height);
             }
