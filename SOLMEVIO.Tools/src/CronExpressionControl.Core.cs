@@ -538,10 +538,9 @@ namespace SOLMEVIO.Tools
         /// <param name="height">The height (null to keep current value).</param>
         private void PlaceYearTabLabel(string controlName, int? x = null, int? y = null, int? width = null, int? height = null)
         {
-            var tEx = yearTab;
             // Searches only direct children of the tab. A missing name or a control that is not a
             // Label is ignored without error.
-            var control = tEx?.Controls.Find(controlName, false).FirstOrDefault() as Label;
+            var control = yearTab?.Controls.Find(controlName, false).FirstOrDefault() as Label;
             if (control != null)
             {
                 int newX = x ?? control.Location.X;
@@ -564,8 +563,7 @@ namespace SOLMEVIO.Tools
         /// <param name="height">The height (null to keep current value).</param>
         private void PlaceSecondsTabLabel(string controlName, int? x = null, int? y = null, int? width = null, int? height = null)
         {
-            var tEx = secondsTab;
-            var control = tEx?.Controls.Find(controlName, false).FirstOrDefault() as Label;
+            var control = secondsTab?.Controls.Find(controlName, false).FirstOrDefault() as Label;
             if (control != null)
             {
                 int newX = x ?? control.Location.X;

@@ -58,8 +58,7 @@ public partial class CronExpressionControl : UserControl
     /// </summary>
     private void ParseDay()
     {
-        string dayOfMonth;
-        dayOfMonth = cronExpression.DayOfMonth?.Trim() ?? "?";
+        string dayOfMonth = cronExpression.DayOfMonth?.Trim() ?? "?";
         string dayOfWeek = cronExpression.DayOfWeek?.Trim() ?? "*";
         // Every day
         if (dayOfMonth == "?" && dayOfWeek == "*")
