@@ -116,7 +116,7 @@ public class Program
 
         app.Lifetime.ApplicationStarted.Register(() => JobSetUp.SetBaseSchedule());
 
-        var t = ChangeToken.OnChange(() => configuration.GetReloadToken(), () =>
+        ChangeToken.OnChange(() => configuration.GetReloadToken(), () =>
         {
 
             var updatedSection = configuration.GetSection("SvcSentinel_Settings");
