@@ -4,8 +4,6 @@ using Hangfire;
 
 using SvcSentinel_UI.Jobs;
 
-using System.Linq.Expressions;
-
 internal static class JobSetUp
 {
     private const string Every30Seconds = "*/30 * * * * *";

@@ -41,7 +41,6 @@ internal static class Program
             settings.Settings.Redirects.ForwardAuthorizationHeader = false;
             settings.AllowAnyHttpStatus();
         });
-        var humioAppVer = Util.GetAppVersionNumber(VersionType.Full);
 
         Log.Logger = new LoggerConfiguration()
            .WriteTo.HumioSink(c =>
